@@ -28,6 +28,26 @@ namespace EvneVia.DevicePlugIn
             InitializeCP(system, obj, load, index, lenght, 0);
         }
 
+        protected void InitializeCP(LcaSystem system, LcaLonMarkObject obj, bool load, int index, int lenght, int element)
+        {
+            BindCP(system, obj.ConfigProperties, load, index, lenght, element);
+        }
+
+        protected void InitializeCP(LcaSystem system, LcaLonMarkObject obj, string nv_name, bool load, int index, int lenght)
+        {
+            BindCP(system, obj.NetworkVariables.ItemByProgrammaticName(nv_name).ConfigProperties, load, index, lenght, 0);
+        }
+
+        private void BindCP(LcaSystem system, LcaConfigProperties cps, bool load, int index, int lenght, int element)
+        {
+            m_err = system.LastError;
+            m_dp = cps.ItemByTypeIndex(index).GetDataPoint(element);
+            m_cp_lenght = lenght;
+            // A failed first read leaves the CP uninitialised; MainForm's Load*CP reads it again.
+            if (load)
+                try { Load(null); } catch { }
+        }
+
         /// <summary>
         /// Returns false on success. Returns true only when the write failed with
         /// LCA_UPDATE_COMM_ERR. Any other failure is rethrown with m_err's description, and m_save

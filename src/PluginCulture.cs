@@ -11,7 +11,6 @@ using DevExpress.XtraTab;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraBars;
-using LonHelper;
 using EvneVia.DevicePlugIn.Properties;
 
 namespace EvneVia.DevicePlugIn

@@ -3,7 +3,6 @@ using System.Security.Principal;
 
 using Echelon.LNS.Interop;
 using Echelon.LNS.Plugin;
-using LonHelper;
 using EvneVia.DevicePlugIn.Properties;
 
 namespace EvneVia.DevicePlugIn

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 
 using Echelon;
-using Echelon.LNS.Plugin.Framework;
 using Echelon.LNS.Interop;
 
 namespace EvneVia.DevicePlugIn

@@ -11,6 +11,12 @@ namespace EvneVia.DevicePlugIn
         byte m_minor;
         byte m_revision;
 
+        public UCPTfwVersion(LcaLonMarkObject obj)
+        {
+            // The version is the node object's UCPT with type index 1.
+            m_dp = obj.ConfigProperties.ItemByTypeIndex(1).GetDataPoint(0);
+            Load();
+        }
 
         /// <summary>
         /// Bytes 1 to 3 are major, minor and revision, and byte 0 is skipped, so RawValue needs at

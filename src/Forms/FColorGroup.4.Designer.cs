@@ -1,4 +1,3 @@
-using EvneVia.DevicePlugIn.UserControls;
 
 namespace EvneVia.DevicePlugIn.Forms
 {

@@ -5,20 +5,11 @@ using System.Collections;
 
 using System.Windows.Forms;
 
-using DevExpress.XtraTreeList.Nodes;
-using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraEditors.Repository;
 
-using Interop.LonMark;
 
-using LonMark;
-using LonMark.Olb;
-using LonMark.Utils;
-using LonMark.Device;
-using LonMark.Resources.XifFileProcessor;
 
 using Echelon.LNS.Plugin;
-using Echelon.LNS.Plugin.Extensions;
 
 using EvneVia.DevicePlugIn.Properties;
 

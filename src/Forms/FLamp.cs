@@ -2,7 +2,6 @@ using System;
 using System.Windows;
 using System.Windows.Forms;
 using Echelon.LNS.Interop;
-using LonManager.NodeEditor.OmniDALI;
 
 namespace EvneVia.DevicePlugIn.Forms
 {

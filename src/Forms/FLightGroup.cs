@@ -13,7 +13,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTab;
 
-using EvneVia.DevicePlugIn.Forms.Editors;
 
 
 namespace EvneVia.DevicePlugIn.Forms
@@ -375,8 +374,9 @@ namespace EvneVia.DevicePlugIn.Forms
 
                 m_Parent.cpLGConfig[m_id].DaliMaxSendTime = seDaliMaxSendT.Value;
             }
-            // Light sensing does not apply in Switch mode, so its group is disabled there.
-            if (m_Parent.cpLGConfig[m_id].OpMode == UCPlightConfig.OpModeEnum.Switch)
+            // Light sensing does not apply in Switch mode (OpMode 1, "Accensione / Spegnimento",
+            // the second cbOpMode item), so its group is disabled there.
+            if (m_Parent.cpLGConfig[m_id].OpMode == 1)
             {
                 gcLux.Enabled = false;
             }
