@@ -6,13 +6,8 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 
-using TortadorUCPTspecific;
-using TortadorUCPTspecific.enums;
 using EvneVia.DevicePlugIn.Properties;
-using EvneVia.DevicePlugIn.Resource;
-using Echelon.DALI.LCADRF32Lib;
 using Echelon.LNS;
-using Echelon.LNS.Plugin.Framework;
 
 namespace EvneVia.DevicePlugIn.Forms
 {
