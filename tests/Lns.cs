@@ -34,6 +34,7 @@ namespace EvneVia.DevicePlugIn.Tests
         public void Dispose()
         {
             try { Server.Close(); } catch { }
+            try { Directory.Delete(Folder, true); } catch { }
         }
     }
 }

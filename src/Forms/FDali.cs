@@ -5,7 +5,6 @@ using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
-using Echelon.LNS.Plugin.Framework;
 using Echelon.LNS.Interop;
 using System.Xml.Serialization;
 
@@ -160,6 +159,22 @@ namespace EvneVia.DevicePlugIn.Forms
         public FDali()
         {
             InitializeComponent();
+        }
+
+        public FDali(MainForm mf)
+        {
+            InitializeComponent();
+
+            m_Parent = mf;
+            DaliList = new ArrayList();
+            // nessun dispositivo selezionato
+            m_SelectedAddr = 255;
+
+            // The DALI commands travel as application messages on the device's message point;
+            // the replies come back as updates of that point.
+            PLUGIN_MSG_CODE = 0x10;
+            m_mp = (LcaMsgMonitorPoint)m_Parent.m_device.GetMessagePoint(1);
+            m_Parent.m_Server.OnMsgMonitorPointUpdateEvent += OnMsgMonitorPointUpdateEvent;
         }
 
         protected override void Dispose(bool disposing)
@@ -770,7 +785,7 @@ namespace EvneVia.DevicePlugIn.Forms
             new DevExpress.XtraEditors.Controls.ImageComboBoxItem("", ((byte)(0)), 0),
             new DevExpress.XtraEditors.Controls.ImageComboBoxItem("", ((byte)(1)), 1),
             new DevExpress.XtraEditors.Controls.ImageComboBoxItem("", ((byte)(2)), 2),
-            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("", "255", 3)});
+            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("", ((byte)(255)), 3)});
             this.riStatus.Name = "riStatus";
             this.riStatus.SmallImages = this.imageState;
             // 
@@ -1255,7 +1270,7 @@ namespace EvneVia.DevicePlugIn.Forms
             new DevExpress.XtraEditors.Controls.ImageComboBoxItem("", ((byte)(0)), 0),
             new DevExpress.XtraEditors.Controls.ImageComboBoxItem("", ((byte)(1)), 1),
             new DevExpress.XtraEditors.Controls.ImageComboBoxItem("", ((byte)(2)), 2),
-            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("", "255", -1)});
+            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("", ((byte)(255)), -1)});
             this.repositoryItemImageComboBox1.Name = "repositoryItemImageComboBox1";
             this.repositoryItemImageComboBox1.SmallImages = this.imageState;
             // 
@@ -1544,7 +1559,7 @@ namespace EvneVia.DevicePlugIn.Forms
             // answer to GetBallast.
             if (buff[0] == (short)DaliCommands.Response)
             {
-                switch (buff[2])
+                switch ((short)buff[2])
                 {
                     case (short)DaliCommands.Scan:
 
@@ -1614,9 +1629,10 @@ namespace EvneVia.DevicePlugIn.Forms
                         break;
 
                     case (short)DaliCommands.ArcPowerLevel:
+                    case (short)DaliCommands.QueryLevel:
 
-                        // The level reply carries the lamp's level in byte 5. The reply is applied
-                        // to the slider whatever action is running.
+                        // The level reply, and the reply to a level query, carry the lamp's level in
+                        // byte 5. The reply is applied to the slider whatever action is running.
                         tbLevel.Value = (int)buff[5];
                         break;
 
