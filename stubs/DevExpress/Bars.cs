@@ -323,6 +323,8 @@ namespace DevExpress.XtraBars
             {
                 progress.AutoSize = false;
                 progress.Width = width;
+                // Mono leaves a hosted control on screen when its item is made unavailable.
+                progress.Control.Visible = progress.Available;
                 int value = 0;
                 if (editValue != null)
                     value = Convert.ToInt32(editValue);
