@@ -1150,7 +1150,7 @@ namespace EvneVia.DevicePlugIn.Forms
 
                 // The system configuration form sets no title of its own, so it is rebuilt here in
                 // the new language.
-                if (m_ActiveForm == m_FSysConfig)
+                if (m_ActiveForm != null && m_ActiveForm == m_FSysConfig)
                     Text = "OmniDALI Plugin - " + PluginCulture.GetString("MainForm.SysConfigTitle", "Configurazioni di sistema");
 
                 if (m_ActiveForm != null)
