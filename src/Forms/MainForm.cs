@@ -270,10 +270,10 @@ namespace EvneVia.DevicePlugIn.Forms
 
                         {
                             // firmware più vecchio del plugIn
-                            yesno = XtraMessageBox.Show("La versione dell'applicazione presente nel nodo <"
+                            yesno = XtraMessageBox.Show(PluginCulture.GetString("Msg.FwVersionNode", "La versione dell'applicazione presente nel nodo <")
                                                       + m_device.Name
-                                                      + "> non implementa alcune funzionalità gestite da questa versione di PlugIn.\nSi desidera continuare ?",
-                                                        "Avvertimento", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
+                                                      + PluginCulture.GetString("Msg.FwVersionOlder", "> non implementa alcune funzionalità gestite da questa versione di PlugIn.\nSi desidera continuare ?"),
+                                                        PluginCulture.GetString("Msg.Warning", "Avvertimento"), MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
                         }
                         else
                             if ((cpVersion.Major * 1000 + cpVersion.Minor)
@@ -281,10 +281,10 @@ namespace EvneVia.DevicePlugIn.Forms
 
                             {
                                 // firmware più nuovo del plugIn
-                                yesno = XtraMessageBox.Show("La versione dell'applicazione presente nel nodo <"
+                                yesno = XtraMessageBox.Show(PluginCulture.GetString("Msg.FwVersionNode", "La versione dell'applicazione presente nel nodo <")
                                                           + m_device.Name
-                                                          + "> implementa delle funzionalità non gestite da questa versione di PlugIn.\nSi desidera continuare ?",
-                                                            "Avvertimento", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
+                                                          + PluginCulture.GetString("Msg.FwVersionNewer", "> implementa delle funzionalità non gestite da questa versione di PlugIn.\nSi desidera continuare ?"),
+                                                            PluginCulture.GetString("Msg.Warning", "Avvertimento"), MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
                             }
 
                         // Uscita
@@ -303,7 +303,7 @@ namespace EvneVia.DevicePlugIn.Forms
                 {
                     // A failed version read is not fatal: the caption shows unknown, the check is
                     // skipped and loading continues with the sub-form for the calling object.
-                    tsDeviceVersion.Caption = " Versione: ???";
+                    tsDeviceVersion.Caption = PluginCulture.GetString("MainForm.tsDeviceVersion", " Versione: ") + "???";
                 };
 
                 // in base all'oggetto che ha chiamato il PlugIn attiva la maschera corrispondente
@@ -385,7 +385,7 @@ namespace EvneVia.DevicePlugIn.Forms
                     tsMode.Glyph = EvneVia.DevicePlugIn.Properties.Resources.flag_red;
                     tsMode.Caption = " OFF-LINE ";
                     if (warning)
-                        XtraMessageBox.Show(PluginCulture.GetString("Msg.MgmtModeWarning", "Modalità OFF-LINE.\nLe modifiche verranno memorizzate unicamente nel DB LNS!"), PluginCulture.GetString("Msg.Warning", "Avverimento"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        XtraMessageBox.Show(PluginCulture.GetString("Msg.MgmtModeWarning", "Modalità OFF-LINE.\nLe modifiche verranno memorizzate unicamente nel DB LNS!"), PluginCulture.GetString("Msg.Warning", "Avvertimento"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             }
         }
@@ -1097,7 +1097,7 @@ namespace EvneVia.DevicePlugIn.Forms
             {
                 // Programming DALI devices is a separate step that runs only when the DALI form
                 // exists and reports pending work, and only after confirmation.
-                if (XtraMessageBox.Show("È necessario aggiornare alcuni dispositivi Dali.\nProcedere ?", PluginCulture.GetString("Msg.Confirm", "Conferma"), 
+                if (XtraMessageBox.Show(PluginCulture.GetString("Msg.DaliProgramAsk", "È necessario aggiornare alcuni dispositivi Dali.\nProcedere ?"), PluginCulture.GetString("Msg.Confirm", "Conferma"), 
                                         MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
                     m_FDali.ProgramDali();
