@@ -115,6 +115,7 @@ namespace EvneVia.DevicePlugIn.Tests
                     rec.Asked.Add(m.Groups[1].Value);
 
             ResourceSet en = rec.GetResourceSet(new CultureInfo("en"), true, false);
+            // Title and status items and counters set by the code, empty texts, the unnamed ribbon item.
             Regex leftOut = new Regex(@"^MainForm\.(MainForm|MainMenu\.(ts\w+)?)$|\.l(Dyn)?SceneCount$|^FDali\.lDeviceCount$"
                 + @"|\.(pBackground|pSpacer|btn(Add|Delete)\w*Scene|lAction|lDiscovered|lCoreName|lResult|view\w*Scene\.(Red|Green|Blue))$|^FDali\.gvDali\.(Synchronized|Group_\d+)$");
             List<string> missing = new List<string>();
