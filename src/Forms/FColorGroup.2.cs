@@ -128,9 +128,10 @@ namespace EvneVia.DevicePlugIn.Forms
 
 			ceInsideWT_Scene.Checked = m_Parent.cpCGConfig[m_id].InsideWT.DisableScene;
 			ceOutsideWT_Scene.Checked = m_Parent.cpCGConfig[m_id].OutsideWT.DisableScene;
-			// The scene table is read from the device only when MgmtMode is 0. Otherwise the
-			// values already held in cpCGScene are shown.
-			if (m_Parent.m_LcaSystem.MgmtMode == 0)
+			// The scene table is read from the device only when MgmtMode is 0 and no scene
+			// change is waiting to be saved. Otherwise the values already held in cpCGScene are
+			// shown.
+			if (m_Parent.m_LcaSystem.MgmtMode == 0 && !m_Parent.cpCGScene[m_id].NeedToSave())
 			{
 				m_Parent.cpCGScene[m_id].LoadFromDevice();
 			}

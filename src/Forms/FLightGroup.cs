@@ -291,7 +291,8 @@ namespace EvneVia.DevicePlugIn.Forms
             ceOutsideWT_Scene.Checked = m_Parent.cpLGConfig[m_id].OutsideWT.DisableScene;
 
             //// Scene Management //////////////////////////////////////////////
-            if (m_Parent.m_LcaSystem.MgmtMode == 0)
+            // Scenes not yet saved are kept: reading the device again would drop them.
+            if (m_Parent.m_LcaSystem.MgmtMode == 0 && !m_Parent.cpLGScene[m_id].NeedToSave())
             {
                 m_Parent.cpLGScene[m_id].LoadFromDevice();
             }
