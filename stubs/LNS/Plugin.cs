@@ -5,7 +5,8 @@
 //   <program>                                 runs the plug-in's RunStandalone().
 //   <program> <device name> [<object index>]  opens the database, the device's network and system,
 //       creates the plug-in object, hands it the configuration command for the device (or for
-//       its LonMark object with that index), calls ActivatePlugin and runs its form until it closes.
+//       its LonMark object with that index), calls ActivatePlugin and runs its form until it closes
+//       or is hidden.
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -102,6 +103,15 @@ namespace Echelon.LNS.Plugin
     {
         /// <summary>The plug-in object whose form this is.</summary>
         public PluginObjectBase Plugin { get; internal set; }
+
+        /// <summary>A plug-in form that closes is hidden first: the plug-in hears of its closing
+        /// through VisibleChanged, which Mono does not raise when it closes a form.</summary>
+        protected override void OnFormClosing(FormClosingEventArgs e)
+        {
+            base.OnFormClosing(e);
+            if (!e.Cancel)
+                Hide();
+        }
     }
 
     public abstract class PluginObjectBase
@@ -259,6 +269,8 @@ namespace Echelon.LNS.Plugin
             // The plug-in may post work to its form's thread from ActivatePlugin, which needs the handle.
             IntPtr handle = form.Handle;
             plugin.ActivatePlugin();
+            // A plug-in that hides its form is done with the command: the host's run ends.
+            form.VisibleChanged += (sender, e) => { if (!form.Visible) Application.ExitThread(); };
             Application.Run(form);
             server.Close();
         }
