@@ -508,12 +508,10 @@ namespace EvneVia.DevicePlugIn
 			        //
 			        // Register LonMarkObjects ComponentApps
 			        //					
-					exists = false;
-					// The found flag is reset once here, not per object, so after one object
-					// already holds the command, the remaining objects are skipped.
 					mos = (ILcaLonMarkObjects)template.Interface.LonMarkObjects;
 					for(int i = 1 ; i <= mos.Count ; i++)
 					{
+						exists = false;
 						mo = (ILcaLonMarkObject)mos[i];
 						componentApps = (ILcaComponentApps)mo.ComponentApps;
 						for(int j = 1 ; j <= componentApps.Count ; j++)
@@ -605,10 +603,9 @@ namespace EvneVia.DevicePlugIn
 							}
 						}
 					}
-					// componentApps here is the last object's collection, or the template's when
-					// there are no objects; the template is dropped only if that is empty and no
+					// The template is dropped only if no component app is left on it and no
 					// devices use it.
-					if (componentApps.Count == 0 && template.AppDevices.Count== 0)
+					if (((ILcaComponentApps)template.ComponentApps).Count == 0 && template.AppDevices.Count== 0)
 					{
 						templates.Remove(template.Name);
 					}
