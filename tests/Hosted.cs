@@ -8,6 +8,10 @@ using Echelon.LNS.Interop;
 using Echelon.LNS.Plugin;
 using EvneVia.DevicePlugIn.Forms;
 
+// Forms of two tests at once crash Mono's Windows Forms, and the stand-in folder and the settings
+// are process-wide: the tests run one at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace EvneVia.DevicePlugIn.Tests
 {
     /// <summary>
