@@ -6,14 +6,6 @@ namespace EvneVia.DevicePlugIn.Properties {
     /// </summary>
     public sealed partial class Settings : global::System.Configuration.ApplicationSettingsBase {
         
-        private static Settings defaultInstance = ((Settings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new Settings())));
-        
-        public static Settings Default {
-            get {
-                return defaultInstance;
-            }
-        }
-        
         /// <summary>
         /// Saves every setting. Each one is set again first: Mono writes a setting never set
         /// (still on its default value) as empty, and it then reads back wrong.
