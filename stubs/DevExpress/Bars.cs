@@ -433,6 +433,7 @@ namespace DevExpress.XtraBars
     {
         private readonly BarItemLinkCollection itemLinks = new BarItemLinkCollection();
         private readonly ContextMenuStrip menu = new ContextMenuStrip();
+        private int first;
 
         public PopupMenu() { }
 
@@ -449,8 +450,41 @@ namespace DevExpress.XtraBars
         /// <summary>Shows the menu with its links at a point of the screen.</summary>
         public void ShowPopup(Point screenPoint)
         {
-            BarItemLinkCollection.Fill(menu, itemLinks.Links, LinkPlace.Menu);
+            first = 0;
+            Show(screenPoint);
+        }
+
+        /// <summary>
+        /// Shows the links from the first one to show; a menu taller than the screen shows those
+        /// that fit, between two arrows that show it again a page up or down.
+        /// </summary>
+        private void Show(Point screenPoint)
+        {
+            List<BarItemLink> links = new List<BarItemLink>(itemLinks.Links);
+            BarItemLinkCollection.Fill(menu, links, LinkPlace.Menu);
+            int height = menu.GetPreferredSize(Size.Empty).Height;
+            int screen = Screen.FromPoint(screenPoint).WorkingArea.Height;
+            if (height > screen)
+            {
+                int fit = links.Count * screen / height - 2;
+                first = Math.Max(0, Math.Min(first, links.Count - fit));
+                BarItemLinkCollection.Fill(menu, links.GetRange(first, fit), LinkPlace.Menu);
+                menu.Items.Insert(0, Arrow("\u25B2", first > 0, -fit, screenPoint));
+                menu.Items.Add(Arrow("\u25BC", first + fit < links.Count, fit, screenPoint));
+            }
             menu.Show(screenPoint);
+        }
+
+        private ToolStripItem Arrow(string text, bool enabled, int page, Point screenPoint)
+        {
+            ToolStripMenuItem arrow = new ToolStripMenuItem(text);
+            arrow.Enabled = enabled;
+            arrow.Click += delegate
+            {
+                first += page;
+                menu.BeginInvoke(new MethodInvoker(delegate { Show(screenPoint); }));
+            };
+            return arrow;
         }
 
         protected override void Dispose(bool disposing)

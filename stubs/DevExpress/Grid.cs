@@ -356,6 +356,15 @@ namespace DevExpress.XtraGrid.Views.Grid
             grid.CurrentCellDirtyStateChanged += OnCurrentCellDirtyStateChanged;
             grid.CellMouseUp += OnCellMouseUp;
             grid.CellClick += OnCellClick;
+            grid.MouseDown += delegate(object sender, MouseEventArgs e)
+            {
+                DataGridView.HitTestInfo hit = grid.HitTest(e.X, e.Y);
+                if (hit.Type != DataGridViewHitTestType.RowHeader)
+                    return;
+                FocusRow(hit.RowIndex, grid.CurrentCell != null ? grid.CurrentCell.ColumnIndex : -1);
+                if (Click != null)
+                    Click(this, EventArgs.Empty);
+            };
             grid.CellBeginEdit += delegate(object sender, DataGridViewCellCancelEventArgs e)
             {
                 editStartValue = grid.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
