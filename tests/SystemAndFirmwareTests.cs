@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -45,10 +44,10 @@ namespace EvneVia.DevicePlugIn.Tests
 
                 tb.Text += "log_level=2\r\n";
                 Assert.True(sys.NeedToSave());
-                var sw = Stopwatch.StartNew();
+                DateTime start = DateTime.UtcNow;     // the clock the stand-in device reboots by
                 Assert.Empty(Hosted.Answering(() => Hosted.Call(h.Form, "btnSave_Click", null, null)));
                 // The device is away RebootMilliseconds after the reset: the save waited for it.
-                Assert.True(sw.ElapsedMilliseconds >= ControllerDevice.Of(h.Lns.Device()).RebootMilliseconds);
+                Assert.True((DateTime.UtcNow - start).TotalMilliseconds >= ControllerDevice.Of(h.Lns.Device()).RebootMilliseconds);
                 Assert.Equal(before + "log_level=2\n", Utf8(DeviceFile(h.Lns, "SysConfig")));
                 Assert.False(sys.NeedToSave());
             }
@@ -144,9 +143,9 @@ namespace EvneVia.DevicePlugIn.Tests
                     return seen;
                 };
 
-                var sw = Stopwatch.StartNew();
+                DateTime start = DateTime.UtcNow;     // the clock the stand-in device reboots by
                 Assert.Contains(upgrade(), s => s.Contains("Aggiornamento del firmware completato"));
-                Assert.True(sw.ElapsedMilliseconds >= ControllerDevice.Of(h.Lns.Device()).RebootMilliseconds);
+                Assert.True((DateTime.UtcNow - start).TotalMilliseconds >= ControllerDevice.Of(h.Lns.Device()).RebootMilliseconds);
                 Assert.Equal(File.ReadAllBytes(fw), DeviceFile(h.Lns, "OmniDALI Controller"));
 
                 ControllerDevice.Of(h.Lns.Device()).AnswersProductQuery = false;
