@@ -21,6 +21,13 @@ namespace EvneVia.DevicePlugIn.Tests
                 Assert.Contains("1.0.0", Hosted.Field<DevExpress.XtraBars.BarStaticItem>(h.Form, "tsDeviceVersion").Caption);
                 Assert.Equal(" ON-LINE ", Hosted.Field<DevExpress.XtraBars.BarStaticItem>(h.Form, "tsMode").Caption);
                 Assert.IsType<FLightGroup>(Hosted.Field<FTemplate>(h.Form, "m_ActiveForm"));
+
+                // The standalone constructor loads the object itself, before any window exists.
+                using (var f = new MainForm("OmniDALI Plugin", h.Lns.Object("Light Group[1]"), h.Lns.System, h.Lns.Server))
+                {
+                    f.Show();
+                    Hosted.Until(() => Hosted.Field<FTemplate>(f, "m_ActiveForm") is FLightGroup);
+                }
             }
         }
 

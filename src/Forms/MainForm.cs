@@ -176,6 +176,8 @@ namespace EvneVia.DevicePlugIn.Forms
             // Standalone mode keeps the process alive when the window is closed.
             m_StandAlone = true;
             InitClass(caption);
+            // LoadPlugin posts the load to the form's window, so the handle is created first.
+            CreateHandle();
             LoadPlugin(lca_object, lca_system, lca_server);
 
         }
