@@ -44,14 +44,16 @@ namespace EvneVia.DevicePlugIn.Tests
                 Assert.Equal(new object[] { PluginCulture.EN, "Blue", !before.CheckVersion }, new object[] { after.Language, after.Skin, after.CheckVersion });
 
                 // The next start reads the language again; back to Italian with no sub-form open,
-                // the title is left alone.
+                // the title is left alone, and a version that could not be read stays unknown.
                 Thread.CurrentThread.CurrentUICulture = new CultureInfo("it");
                 using (var h = new Hosted(-1))
                 {
+                    Hosted.SetField(h.Form, "cpVersion", null);
                     Assert.Equal("Save", Hosted.Field<BarButtonItem>(h.Form, "btnSave").Caption);
                     string title = h.Form.Text;
                     Options(h.Form, PluginCulture.IT);
                     Assert.Equal(new object[] { "Salva", title, PluginCulture.IT }, new object[] { Hosted.Field<BarButtonItem>(h.Form, "btnSave").Caption, h.Form.Text, new Settings().Language });
+                    Assert.Equal(" Versione: ???  ", Hosted.Field<BarStaticItem>(h.Form, "tsDeviceVersion").Caption);
                 }
             }
             finally

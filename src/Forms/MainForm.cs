@@ -1146,8 +1146,9 @@ namespace EvneVia.DevicePlugIn.Forms
 
                 PluginCulture.Translate(this);
 
-                // Captions are rebuilt because Translate resets them to the bare translated label.
-                tsDeviceVersion.Caption = PluginCulture.GetString("MainForm.tsDeviceVersion", " Versione: ") + cpVersion.VersionString + "  ";
+                // Captions are rebuilt because Translate resets them to the bare translated label;
+                // a version that could not be read at load stays unknown.
+                tsDeviceVersion.Caption = PluginCulture.GetString("MainForm.tsDeviceVersion", " Versione: ") + (cpVersion != null ? cpVersion.VersionString : "???") + "  ";
                 tsDeviceName.Caption = PluginCulture.GetString("MainForm.tsDeviceName", " Dispositivo: ") + m_device.Name + "  ";
 
                 // The system configuration form sets no title of its own, so it is rebuilt here in
