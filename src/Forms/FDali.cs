@@ -183,6 +183,9 @@ namespace EvneVia.DevicePlugIn.Forms
             {
                 components.Dispose();
             }
+            // A disposed form no longer takes the gateway's replies.
+            if (disposing && m_Parent != null)
+                m_Parent.m_Server.OnMsgMonitorPointUpdateEvent -= OnMsgMonitorPointUpdateEvent;
             base.Dispose(disposing);
         }
 

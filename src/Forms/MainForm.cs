@@ -1506,6 +1506,11 @@ namespace EvneVia.DevicePlugIn.Forms
                 if (clear)
                     m_FDali = null;
             }
+
+            // Dropped sub-forms are disposed, which also takes them off the panel.
+            if (clear)
+                while (pContainer.Controls.Count > 0)
+                    pContainer.Controls[0].Dispose();
         }
 
         private void ShowSysConfigForm()
@@ -1805,6 +1810,8 @@ namespace EvneVia.DevicePlugIn.Forms
 
             if (saveFileDialog.ShowDialog() == DialogResult.OK)
             {
+                // Closed in finally as well, so a failed export leaves no file open.
+                FileStream fs = null;
                 try
                 {
                     this.Cursor = Cursors.WaitCursor;
@@ -1812,7 +1819,7 @@ namespace EvneVia.DevicePlugIn.Forms
 
 
                     // intestazione
-                    FileStream fs = new FileStream(saveFileDialog.FileName, FileMode.Create, FileAccess.Write);
+                    fs = new FileStream(saveFileDialog.FileName, FileMode.Create, FileAccess.Write);
                     UTF8Encoding encoding = new UTF8Encoding();
                     buf = encoding.GetBytes(PluginObject.ProgramID);
                     // The file starts with PluginObject.ProgramID as a header, which import
@@ -1864,6 +1871,9 @@ namespace EvneVia.DevicePlugIn.Forms
                 }
                 finally
                 {
+                    if (fs != null)
+                        fs.Close();
+
                     // ripristina il cursore
                     this.Cursor = Cursors.Default;
 
@@ -1880,6 +1890,8 @@ namespace EvneVia.DevicePlugIn.Forms
         {
             if (openFileDialog.ShowDialog() == DialogResult.OK)
             {
+                // Closed in finally as well, so a refused or failed import leaves no file open.
+                FileStream fs = null;
                 try
                 {
                     // The header buffer is sized to the ProgramID, so a file shorter than the
@@ -1887,7 +1899,7 @@ namespace EvneVia.DevicePlugIn.Forms
                     Byte[] buf = new Byte[PluginObject.ProgramID.Length];
 
                     this.Cursor = Cursors.WaitCursor;
-                    FileStream fs = new FileStream(openFileDialog.FileName, FileMode.Open, FileAccess.Read);
+                    fs = new FileStream(openFileDialog.FileName, FileMode.Open, FileAccess.Read);
 
                     // check intestazione
                     fs.Read(buf, 0, PluginObject.ProgramID.Length);
@@ -1955,6 +1967,9 @@ namespace EvneVia.DevicePlugIn.Forms
                 }
                 finally
                 {
+                    if (fs != null)
+                        fs.Close();
+
                     // ripristina il cursore
                     this.Cursor = Cursors.Default;
 
