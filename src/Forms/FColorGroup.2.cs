@@ -147,13 +147,15 @@ namespace EvneVia.DevicePlugIn.Forms
 				}
 			}
 			// The grid is bound only when there is at least one row. The add button binds it when
-			// the first row is created.
+			// the first row is created. The list was refilled in place without notice, so the grid
+			// re-reads it.
 			if (SceneList.Count > 0)
 			{
 				viewScene.BeginUpdate();
 				gridScene.DataSource = SceneList;
 				viewScene.EndUpdate();
 			}
+			gridScene.RefreshDataSource();
 			lSceneCount.Text = string.Format("{0} / {1}", SceneList.Count, 10);
 			seStartMixSceneNr.Value = (Int32)m_Parent.cpCGConfig[m_id].StartMixColorSceneNr;
 			seStopMixSceneNr.Value = (Int32)m_Parent.cpCGConfig[m_id].StopMixColorSceneNr;
@@ -178,6 +180,7 @@ namespace EvneVia.DevicePlugIn.Forms
 				gridDynScene.DataSource = DynSceneList;
 				viewDynScene.EndUpdate();
 			}
+			gridDynScene.RefreshDataSource();
 			lDynSceneCount.Text = string.Format("{0} / {1}", DynSceneList.Count, 10);
 			
 			m_Init = false;

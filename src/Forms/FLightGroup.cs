@@ -310,12 +310,14 @@ namespace EvneVia.DevicePlugIn.Forms
                 }
             }
             // With no scenes the DataSource is left unchanged. btnAddScene_Click binds it on the
-            // first add.
+            // first add. The list was refilled in place without notice, so the grid re-reads it,
+            // and a group with no scenes shows none of the last group's rows.
             viewScene.BeginUpdate();
             if (SceneList.Count > 0)
             {
                 gridScene.DataSource = SceneList;
             }
+            gridScene.RefreshDataSource();
             viewScene.EndUpdate();
             lSceneCount.Text = string.Format("{0} / {1}", SceneList.Count, 10);
 

@@ -4,7 +4,7 @@
 // FieldName; repository items set how a cell is edited: spin cells take typed numbers within
 // their limits, check cells toggle, image combo and colour cells open a menu or the colour
 // dialog on click. A list without change notification is re-read on EndUpdate, on a new
-// DataSource, on DeleteSelectedRows and when the grid is shown.
+// DataSource, on RefreshDataSource, on DeleteSelectedRows and when the grid is shown.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -102,6 +102,13 @@ namespace DevExpress.XtraGrid
         internal DataGridView Grid { get { return grid; } }
 
         private GridView MainGridView { get { return mainView as GridView; } }
+
+        /// <summary>Re-reads the list shown, for a list that gives no change notification.</summary>
+        public void RefreshDataSource()
+        {
+            if (MainGridView != null)
+                MainGridView.RefreshData();
+        }
 
         public void BeginInit() { }
 
