@@ -122,14 +122,14 @@ namespace EvneVia.DevicePlugIn
             if (m_save)
             {
                 // The buffer starts zeroed, so a text shorter than the field is padded with zero
-                // bytes after the encoded text.
+                // bytes after the encoded text; encoded bytes beyond the field are cut off.
                 byte[] ba = new byte[m_cp_lenght];
 
                 byte[] location;
                 UTF8Encoding encoding = new UTF8Encoding();
                 location = encoding.GetBytes(m_value);
 
-                location.CopyTo(ba, 0);
+                Array.Copy(location, ba, Math.Min(location.Length, ba.Length));
 
                 return WriteCP(ba);
             }
