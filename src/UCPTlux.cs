@@ -184,7 +184,7 @@ namespace EvneVia.DevicePlugIn
       }
     }
     /// <summary>
-    /// Unlike the delays, this setter does not clamp the value.
+    /// Like the delays, this setter clamps the value to what Save's byte holds: 0 to 127.5.
     /// </summary>
     public decimal Hysteresis
     {
@@ -196,7 +196,9 @@ namespace EvneVia.DevicePlugIn
       {
           if (m_Hysteresis != value)
           {
-            m_Hysteresis = value;
+            if (value > 127.5M) { m_Hysteresis = 127.5M; }
+            else if (value < 0) { m_Hysteresis = 0; }
+            else { m_Hysteresis = value; }
             m_save = true;
           }
       }

@@ -28,6 +28,11 @@ namespace EvneVia.DevicePlugIn.Tests
                 var again = new SCPTmaxSendTime(lns.System, node, "nvoStatus", true);
                 Assert.Equal(30.0M, again.Value);
                 Assert.Equal(6553.5M, new SCPTclOnDelay(lns.System, relay, true).Value);
+
+                var lux = new UCPTlux(lns.System, lns.Object("Light Group[0]"), true);
+                lux.Hysteresis = 200M;                 // above the half-step byte's range
+                lux.Save();
+                Assert.Equal(127.5M, new UCPTlux(lns.System, lns.Object("Light Group[0]"), true).Hysteresis);
             }
         }
 
