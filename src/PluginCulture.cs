@@ -203,9 +203,9 @@ namespace EvneVia.DevicePlugIn
 
         public static void TranslateMenu(Form form, ContextMenuStrip menu)
         {
-            // Assumes every item is a ToolStripMenuItem; a separator in the menu makes the cast
-            // throw.
-            foreach (ToolStripMenuItem ti in menu.Items)
+            // Every item, separators included, is looked up by its name; one without an entry
+            // keeps its text.
+            foreach (ToolStripItem ti in menu.Items)
             {
                 ti.Text = GetString(form.Name + "." + menu.Name + "." + ti.Name, ti.Text);
             }

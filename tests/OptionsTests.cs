@@ -39,6 +39,13 @@ namespace EvneVia.DevicePlugIn.Tests
                     Assert.StartsWith(" Device: OmniDALI_1", Hosted.Field<BarStaticItem>(h.Form, "tsDeviceName").Caption);
                     Assert.Equal("Operating mode", Hosted.Field<GroupControl>(Hosted.Field<FTemplate>(h.Form, "m_ActiveForm"), "gcOpMode").Text);
                     Assert.Equal("Blue", Hosted.Field<DevExpress.LookAndFeel.DefaultLookAndFeel>(h.Form, "defaultLookAndFeel").LookAndFeel.SkinName);
+
+                    // A context menu with a separator: the item after it is translated too.
+                    var menu = new ContextMenuStrip { Name = "MainMenu" };
+                    menu.Items.Add(new ToolStripSeparator());
+                    menu.Items.Add(new ToolStripMenuItem("Salva") { Name = "btnSave" });
+                    PluginCulture.TranslateMenu(h.Form, menu);
+                    Assert.Equal("Save", menu.Items[1].Text);
                 }
                 Settings after = new Settings();
                 Assert.Equal(new object[] { PluginCulture.EN, "Blue", !before.CheckVersion }, new object[] { after.Language, after.Skin, after.CheckVersion });
