@@ -199,7 +199,7 @@ namespace EvneVia.DevicePlugIn
 			// Centres the hidden form on the working area.
 			PluginForm.Location = new System.Drawing.Point(	SystemInformation.WorkingArea.Width /2 - PluginForm.Size.Width/2,
 															SystemInformation.WorkingArea.Height/2 - PluginForm.Size.Height/2);
-			// Held statically so static code and ActivatePlugin can reach the last form created.
+			// Held statically so static code can reach the last form created.
 			m_MainForm = PluginForm;
 			// Aborting registration for one command sets this flag, so later registrations on the
 			// same instance are skipped.
@@ -230,7 +230,7 @@ namespace EvneVia.DevicePlugIn
 				{
 					if (pa.CommandId == EnumCommandIds.CMDID_CONFIGURATION)
 					{
-						((Forms.MainForm)m_MainForm).LoadPlugin(pa.LcaObject, Lca.System, Lca);
+						((Forms.MainForm)PluginForm).LoadPlugin(pa.LcaObject, Lca.System, Lca);
 					}
 				}
 			}

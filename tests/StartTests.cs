@@ -17,6 +17,14 @@ namespace EvneVia.DevicePlugIn.Tests
         {
             using (var h = new Hosted(70))
             {
+                // Another plug-in object made later has its own form; this one's actions still load here.
+                var other = (MainForm)new PluginObject().PluginForm;
+                IntPtr handle = other.Handle;
+                h.Plugin.ActivatePlugin();
+                Hosted.Pump(500);
+                Assert.Null(Hosted.Field<object>(other, "m_device"));
+                other.Dispose();
+
                 Assert.Contains("OmniDALI_1", Hosted.Field<DevExpress.XtraBars.BarStaticItem>(h.Form, "tsDeviceName").Caption);
                 Assert.Contains("1.0.0", Hosted.Field<DevExpress.XtraBars.BarStaticItem>(h.Form, "tsDeviceVersion").Caption);
                 Assert.Equal(" ON-LINE ", Hosted.Field<DevExpress.XtraBars.BarStaticItem>(h.Form, "tsMode").Caption);
