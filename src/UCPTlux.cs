@@ -35,7 +35,7 @@ namespace EvneVia.DevicePlugIn
     }
 
     /// <summary>
-    /// m_MeasureDelay is not copied, so the target keeps its own value for it.
+    /// Copies every setting of cp into this record.
     /// </summary>
     public void CopyFrom(UCPTlux cp)
     {
@@ -45,6 +45,7 @@ namespace EvneVia.DevicePlugIn
       this.m_SwitchOffDelay = cp.m_SwitchOffDelay;
       this.m_Hysteresis = cp.m_Hysteresis;
       this.m_SaveSetpoint = cp.m_SaveSetpoint;
+      this.m_MeasureDelay = cp.m_MeasureDelay;
       this.RFU = cp.RFU;
     }
 
