@@ -858,17 +858,17 @@ namespace EvneVia.DevicePlugIn
             m_InsideWT.State = ba[8];
             m_InsideWT.Value = Convert.ToDecimal(ba[9]) / 2;
             // Byte 10 packs two flags and reserve bits: 0x80 is DisableSetting and 0x40 is
-            // DisableAutoOffDelay, and the reserve is masked with 0x2F. A raw 0xC5 gives both
+            // DisableAutoOffDelay, and the reserve is masked with 0x3F. A raw 0xC5 gives both
             // flags true and reserve 0x05.
             m_InsideWT.DisableSetting = Convert.ToBoolean(ba[10] & 0x80);
             m_InsideWT.DisableAutoOffDelay = Convert.ToBoolean(ba[10] & 0x40);
-            m_InsideWT.Reserve = Convert.ToByte(ba[10] & 0x2F);
+            m_InsideWT.Reserve = Convert.ToByte(ba[10] & 0x3F);
 
             m_OutsideWT.State = ba[11];
             m_OutsideWT.Value = Convert.ToDecimal(ba[12]) / 2;
             m_OutsideWT.DisableSetting = Convert.ToBoolean(ba[13] & 0x80);
             m_OutsideWT.DisableAutoOffDelay = Convert.ToBoolean(ba[13] & 0x40);
-            m_OutsideWT.Reserve = Convert.ToByte(ba[13] & 0x2F);
+            m_OutsideWT.Reserve = Convert.ToByte(ba[13] & 0x3F);
             // The manual switch-on level uses the half-step scale: raw 200 reads as 100.0.
             m_ManualSwitchOnLevel = Convert.ToDecimal(ba[14]) / 2;
 
@@ -898,13 +898,13 @@ namespace EvneVia.DevicePlugIn
                 ba[9] = (byte)(m_InsideWT.Value * 2);
                 // The reserve bits are masked again so a stray reserve value cannot set the flag
                 // bits; the flags are then ORed in separately.
-                ba[10] = (byte)(m_InsideWT.Reserve & 0x2F);
+                ba[10] = (byte)(m_InsideWT.Reserve & 0x3F);
                 if (m_InsideWT.DisableSetting) ba[10] |= 0x80;
                 if (m_InsideWT.DisableAutoOffDelay) ba[10] |= 0x40;
 
                 ba[11] = m_OutsideWT.State;
                 ba[12] = (byte)(m_OutsideWT.Value * 2);
-                ba[13] = (byte)(m_OutsideWT.Reserve & 0x2F);
+                ba[13] = (byte)(m_OutsideWT.Reserve & 0x3F);
                 if (m_OutsideWT.DisableSetting) ba[13] |= 0x80;
                 if (m_OutsideWT.DisableAutoOffDelay) ba[13] |= 0x40;
 
