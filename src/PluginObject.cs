@@ -395,6 +395,7 @@ namespace EvneVia.DevicePlugIn
 			ILcaLonMarkObjects mos;
 			ILcaLonMarkObject mo;
 			bool exists = false;
+			bool found = false;
 			string path;
 
 			FProgress prog = new FProgress();
@@ -436,6 +437,7 @@ namespace EvneVia.DevicePlugIn
 				{
 					template = null;
 				}
+				found = (template != null);
 				try
 				{
 			        //
@@ -537,9 +539,9 @@ namespace EvneVia.DevicePlugIn
 				}
 				catch(Exception e)
 				{
-					// On any failure the template is removed by name, including one that existed
-					// before this run.
-					try {if (template != null) templates.Remove(TEMPLATE_NAME);} catch{}
+					// On any failure the template imported by this run is removed by name; one that
+					// existed before this run stays.
+					try {if (template != null && !found) templates.Remove(TEMPLATE_NAME);} catch{}
 					XtraMessageBox.Show(
 						PluginCulture.GetString("Msg.PluginInstallError", "Errore durante l'installazione del PlugIn.\n") + e.Message,
 						PluginCulture.GetString("Msg.PluginError", "Errore PlugIn"),
