@@ -48,7 +48,7 @@ namespace EvneVia.DevicePlugIn
 
                 // File.Create replaces any existing dst_file, and the returned size is the written
                 // length.
-                FileStream myFileStream = File.Create(dst_file);
+                using FileStream myFileStream = File.Create(dst_file);
                 myFileStream.Write(readout, 0, readout.Length);
                 long filesize = myFileStream.Length;
                 myFileStream.Close();
@@ -119,7 +119,7 @@ namespace EvneVia.DevicePlugIn
                 m_ftp.FileIndex = (short)file_index;
 
                 // Apre il file contenente il nuovo codice.
-                FileStream ProgramDataFile = File.OpenRead(src_file);
+                using FileStream ProgramDataFile = File.OpenRead(src_file);
 
                 // Legge il contenuto del file.
                 byte[] ProgramDataArray = new byte[ProgramDataFile.Length];
