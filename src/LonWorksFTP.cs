@@ -15,6 +15,7 @@ namespace EvneVia.DevicePlugIn
 		LcaAppDevice m_device;
 		LcaFileTransfer m_ftp;
 		bool tm_expired;
+		Timer tm_timer;
 
 		/// <summary>
 		/// Constructor.
@@ -220,6 +221,7 @@ namespace EvneVia.DevicePlugIn
                 // The Timer(TimerCallback) constructor passes the new timer itself as state, which
                 // is what lets TimerExpires dispose it. Period 0 makes it fire only once.
                 Timer timer = new System.Threading.Timer(new TimerCallback(TimerExpires));
+                tm_timer = timer;
                 // Waits at least one second: timeout 0 gives 1000 ms, timeout 5 gives 5000 ms.
                 timer.Change(Math.Max(1000, (timeout * 1000)), 0);
                 tm_expired = false;
@@ -248,7 +250,9 @@ namespace EvneVia.DevicePlugIn
             Timer timer = (Timer)state;
             timer.Dispose();
 
-            tm_expired = true;
+            // Only this call's timer ends its wait; one left from an earlier call is ignored.
+            if (timer == tm_timer)
+                tm_expired = true;
         }
 
         bool QueryProduct()
