@@ -215,8 +215,8 @@ namespace EvneVia.DevicePlugIn
 			{
                 if (!QueryProduct()) return -2;
 
-                // ResetNode swallows its own errors, so a failed reset shows up only as a timeout.
-                ResetNode();
+                // A reset that cannot be sent gives -1 at once: the node would still answer below.
+                if (!ResetNode()) return -1;
 
                 // The Timer(TimerCallback) constructor passes the new timer itself as state, which
                 // is what lets TimerExpires dispose it. Period 0 makes it fire only once.
@@ -279,7 +279,7 @@ namespace EvneVia.DevicePlugIn
             return false;
         }
         
-        void ResetNode()
+        bool ResetNode()
         {
 			try
 			{
@@ -288,9 +288,11 @@ namespace EvneVia.DevicePlugIn
                 resetcom.MessageCode = 125;     // Local Operating Mode
                 resetcom.RawValue = new byte[] { 0x80, 10, 0x00, 0x76 };        // reset
                 resetcom.Write();
+                return true;
             }
             catch
             {
+                return false;
             }
         }
 	}

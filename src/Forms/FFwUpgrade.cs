@@ -78,7 +78,7 @@ namespace EvneVia.DevicePlugIn.Forms
                 ShowStep(100, "");
 
                 // RebootDevice: 0 the device answers after the reset, -2 it did not answer the
-                // product query (no reset sent), -1 no answer in time.
+                // product query (no reset sent), -1 the reset not sent or no answer in time.
                 if (result == 0)
                     XtraMessageBox.Show(PluginCulture.GetString("FFwUpgrade.Done", "Aggiornamento del firmware completato."),
                                         PluginCulture.GetString("Msg.Information", "Informazione"), MessageBoxButtons.OK, MessageBoxIcon.Information);
