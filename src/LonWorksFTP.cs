@@ -15,6 +15,7 @@ namespace EvneVia.DevicePlugIn
 		LcaAppDevice m_device;
 		LcaFileTransfer m_ftp;
 		bool tm_expired;
+		Timer tm_timer;
 
 		/// <summary>
 		/// Constructor.
@@ -48,7 +49,7 @@ namespace EvneVia.DevicePlugIn
 
                 // File.Create replaces any existing dst_file, and the returned size is the written
                 // length.
-                FileStream myFileStream = File.Create(dst_file);
+                using FileStream myFileStream = File.Create(dst_file);
                 myFileStream.Write(readout, 0, readout.Length);
                 long filesize = myFileStream.Length;
                 myFileStream.Close();
@@ -119,7 +120,7 @@ namespace EvneVia.DevicePlugIn
                 m_ftp.FileIndex = (short)file_index;
 
                 // Apre il file contenente il nuovo codice.
-                FileStream ProgramDataFile = File.OpenRead(src_file);
+                using FileStream ProgramDataFile = File.OpenRead(src_file);
 
                 // Legge il contenuto del file.
                 byte[] ProgramDataArray = new byte[ProgramDataFile.Length];
@@ -214,12 +215,13 @@ namespace EvneVia.DevicePlugIn
 			{
                 if (!QueryProduct()) return -2;
 
-                // ResetNode swallows its own errors, so a failed reset shows up only as a timeout.
-                ResetNode();
+                // A reset that cannot be sent gives -1 at once: the node would still answer below.
+                if (!ResetNode()) return -1;
 
                 // The Timer(TimerCallback) constructor passes the new timer itself as state, which
                 // is what lets TimerExpires dispose it. Period 0 makes it fire only once.
                 Timer timer = new System.Threading.Timer(new TimerCallback(TimerExpires));
+                tm_timer = timer;
                 // Waits at least one second: timeout 0 gives 1000 ms, timeout 5 gives 5000 ms.
                 timer.Change(Math.Max(1000, (timeout * 1000)), 0);
                 tm_expired = false;
@@ -248,7 +250,9 @@ namespace EvneVia.DevicePlugIn
             Timer timer = (Timer)state;
             timer.Dispose();
 
-            tm_expired = true;
+            // Only this call's timer ends its wait; one left from an earlier call is ignored.
+            if (timer == tm_timer)
+                tm_expired = true;
         }
 
         bool QueryProduct()
@@ -275,7 +279,7 @@ namespace EvneVia.DevicePlugIn
             return false;
         }
         
-        void ResetNode()
+        bool ResetNode()
         {
 			try
 			{
@@ -284,9 +288,11 @@ namespace EvneVia.DevicePlugIn
                 resetcom.MessageCode = 125;     // Local Operating Mode
                 resetcom.RawValue = new byte[] { 0x80, 10, 0x00, 0x76 };        // reset
                 resetcom.Write();
+                return true;
             }
             catch
             {
+                return false;
             }
         }
 	}

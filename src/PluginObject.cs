@@ -199,7 +199,7 @@ namespace EvneVia.DevicePlugIn
 			// Centres the hidden form on the working area.
 			PluginForm.Location = new System.Drawing.Point(	SystemInformation.WorkingArea.Width /2 - PluginForm.Size.Width/2,
 															SystemInformation.WorkingArea.Height/2 - PluginForm.Size.Height/2);
-			// Held statically so static code and ActivatePlugin can reach the last form created.
+			// Held statically so static code can reach the last form created.
 			m_MainForm = PluginForm;
 			// Aborting registration for one command sets this flag, so later registrations on the
 			// same instance are skipped.
@@ -230,7 +230,7 @@ namespace EvneVia.DevicePlugIn
 				{
 					if (pa.CommandId == EnumCommandIds.CMDID_CONFIGURATION)
 					{
-						((Forms.MainForm)m_MainForm).LoadPlugin(pa.LcaObject, Lca.System, Lca);
+						((Forms.MainForm)PluginForm).LoadPlugin(pa.LcaObject, Lca.System, Lca);
 					}
 				}
 			}
@@ -395,6 +395,7 @@ namespace EvneVia.DevicePlugIn
 			ILcaLonMarkObjects mos;
 			ILcaLonMarkObject mo;
 			bool exists = false;
+			bool found = false;
 			string path;
 
 			FProgress prog = new FProgress();
@@ -436,6 +437,7 @@ namespace EvneVia.DevicePlugIn
 				{
 					template = null;
 				}
+				found = (template != null);
 				try
 				{
 			        //
@@ -537,9 +539,9 @@ namespace EvneVia.DevicePlugIn
 				}
 				catch(Exception e)
 				{
-					// On any failure the template is removed by name, including one that existed
-					// before this run.
-					try {if (template != null) templates.Remove(TEMPLATE_NAME);} catch{}
+					// On any failure the template imported by this run is removed by name; one that
+					// existed before this run stays.
+					try {if (template != null && !found) templates.Remove(TEMPLATE_NAME);} catch{}
 					XtraMessageBox.Show(
 						PluginCulture.GetString("Msg.PluginInstallError", "Errore durante l'installazione del PlugIn.\n") + e.Message,
 						PluginCulture.GetString("Msg.PluginError", "Errore PlugIn"),

@@ -35,7 +35,7 @@ namespace EvneVia.DevicePlugIn
     }
 
     /// <summary>
-    /// m_MeasureDelay is not copied, so the target keeps its own value for it.
+    /// Copies every setting of cp into this record.
     /// </summary>
     public void CopyFrom(UCPTlux cp)
     {
@@ -45,6 +45,7 @@ namespace EvneVia.DevicePlugIn
       this.m_SwitchOffDelay = cp.m_SwitchOffDelay;
       this.m_Hysteresis = cp.m_Hysteresis;
       this.m_SaveSetpoint = cp.m_SaveSetpoint;
+      this.m_MeasureDelay = cp.m_MeasureDelay;
       this.RFU = cp.RFU;
     }
 
@@ -184,7 +185,7 @@ namespace EvneVia.DevicePlugIn
       }
     }
     /// <summary>
-    /// Unlike the delays, this setter does not clamp the value.
+    /// Like the delays, this setter clamps the value to what Save's byte holds: 0 to 127.5.
     /// </summary>
     public decimal Hysteresis
     {
@@ -196,7 +197,9 @@ namespace EvneVia.DevicePlugIn
       {
           if (m_Hysteresis != value)
           {
-            m_Hysteresis = value;
+            if (value > 127.5M) { m_Hysteresis = 127.5M; }
+            else if (value < 0) { m_Hysteresis = 0; }
+            else { m_Hysteresis = value; }
             m_save = true;
           }
       }

@@ -28,6 +28,11 @@ namespace EvneVia.DevicePlugIn.Tests
                 var again = new SCPTmaxSendTime(lns.System, node, "nvoStatus", true);
                 Assert.Equal(30.0M, again.Value);
                 Assert.Equal(6553.5M, new SCPTclOnDelay(lns.System, relay, true).Value);
+
+                var lux = new UCPTlux(lns.System, lns.Object("Light Group[0]"), true);
+                lux.Hysteresis = 200M;                 // above the half-step byte's range
+                lux.Save();
+                Assert.Equal(127.5M, new UCPTlux(lns.System, lns.Object("Light Group[0]"), true).Hysteresis);
             }
         }
 
@@ -43,6 +48,9 @@ namespace EvneVia.DevicePlugIn.Tests
                 var loc = new SCPTlocation(lns.System, node, true);
                 loc.Value = new string('x', 31);      // as long as the field: refused
                 Assert.False(loc.NeedToSave());
+                loc.Value = new string('\u00e0', 30);  // 60 bytes: cut to the field's 31
+                loc.Save();
+                Assert.StartsWith(new string('\u00e0', 15), new SCPTlocation(lns.System, node, true).Value);
                 loc.Value = "Hall";
                 loc.Save();
 
