@@ -122,14 +122,17 @@ namespace EvneVia.DevicePlugIn
             if (m_save)
             {
                 // The buffer starts zeroed, so a text shorter than the field is padded with zero
-                // bytes after the encoded text; encoded bytes beyond the field are cut off.
+                // bytes after the encoded text; encoded bytes beyond the field are cut off, before
+                // the first byte of a character that does not fit whole.
                 byte[] ba = new byte[m_cp_lenght];
 
                 byte[] location;
                 UTF8Encoding encoding = new UTF8Encoding();
                 location = encoding.GetBytes(m_value);
 
-                Array.Copy(location, ba, Math.Min(location.Length, ba.Length));
+                int n = Math.Min(location.Length, ba.Length);
+                while (n < location.Length && n > 0 && (location[n] & 0xC0) == 0x80) n--;
+                Array.Copy(location, ba, n);
 
                 return WriteCP(ba);
             }

@@ -48,9 +48,9 @@ namespace EvneVia.DevicePlugIn.Tests
                 var loc = new SCPTlocation(lns.System, node, true);
                 loc.Value = new string('x', 31);      // as long as the field: refused
                 Assert.False(loc.NeedToSave());
-                loc.Value = new string('\u00e0', 30);  // 60 bytes: cut to the field's 31
+                loc.Value = new string('\u00e0', 30);  // 60 bytes: 15 whole characters fit the field's 31
                 loc.Save();
-                Assert.StartsWith(new string('\u00e0', 15), new SCPTlocation(lns.System, node, true).Value);
+                Assert.Equal(new string('\u00e0', 15) + "\0", new SCPTlocation(lns.System, node, true).Value);
                 loc.Value = "Hall";
                 loc.Save();
 
