@@ -96,11 +96,11 @@ namespace EvneVia.DevicePlugIn
 			LCA_MIN_VER,																// MinimumLcaVersion
 			"Brightline Lighting Ltd",													// Author
 			PLUGIN_NAME,																// PluginName
-			(ComponentAppScope)(int) ComponentAppScope.SCOPE_GLOBAL,					// SupportedScope
+			ComponentAppScope.SCOPE_GLOBAL,					// SupportedScope
 			Assembly.GetExecutingAssembly().GetName().Version.ToString(3),				// Version
-			(Feature)((int)Feature.PLUGIN_FEATURE_ALLOW_TRANSACTIONS_FIRST_OR_LAST),	// Supports
+			Feature.PLUGIN_FEATURE_ALLOW_TRANSACTIONS_FIRST_OR_LAST,	// Supports
 			Feature.PLUGIN_FEATURE_HAS_UNREGISTER_SUPPORT,								// Supports
-			(Feature)((int)Feature.PLUGIN_FEATURE_ALLOW_TRANSACTIONS_FIRST_OR_LAST)     // Supports
+			Feature.PLUGIN_FEATURE_ALLOW_TRANSACTIONS_FIRST_OR_LAST     // Supports
 		);
 
 		/// <summary>
@@ -114,7 +114,7 @@ namespace EvneVia.DevicePlugIn
 				EnumCommandIds.CMDID_CONFIGURATION,											// CommandId
 				EnumClassIds.CLASSID_DEVICE,												// ComponentClassId
 				false,																		// strFlagNeedsTransaction
-				(ComponentAppScope) (int) ComponentAppScope.SCOPE_NODE,						// SupportedScope
+				ComponentAppScope.SCOPE_NODE,						// SupportedScope
 				TEMPLATE_PROGID,															// ProgramId
 				TEMPLATE_NAME	                                                            // ProgramId
 			),
@@ -124,7 +124,7 @@ namespace EvneVia.DevicePlugIn
 				EnumCommandIds.CMDID_CONFIGURATION,											// CommandId
 				EnumClassIds.CLASSID_LONMARK_OBJECT,										// ComponentClassId
 				false,																		// strFlagNeedsTransaction
-				(ComponentAppScope) (int) ComponentAppScope.SCOPE_NODE,						// SupportedScope
+				ComponentAppScope.SCOPE_NODE,						// SupportedScope
 				TEMPLATE_PROGID,															// ProgramId
 				TEMPLATE_NAME	                                                            // ProgramId
 			)
@@ -499,7 +499,7 @@ namespace EvneVia.DevicePlugIn
 					// exists, so re-running does not duplicate it.
 					if (!exists )
 					{
-						componentApp = (ILcaComponentApp)componentApps.Add(_PluginCommands[0].Name, PLUGIN_PROGID, (short)(int)_PluginCommands[0].ComponentClassId);
+						componentApp = (ILcaComponentApp)componentApps.Add(_PluginCommands[0].Name, PLUGIN_PROGID, (short)_PluginCommands[0].ComponentClassId);
 						componentApp.CommandId			= (int)_PluginCommands[0].CommandId;
 						componentApp.Description		= _PluginCommands[0].Description;
 						componentApp.VersionNumber		= PluginInfo.Version;
@@ -528,7 +528,7 @@ namespace EvneVia.DevicePlugIn
 						}
 						if (!exists )
 						{
-							componentApp = (ILcaComponentApp)componentApps.Add(_PluginCommands[1].Name, PLUGIN_PROGID, (short)(int)_PluginCommands[1].ComponentClassId);
+							componentApp = (ILcaComponentApp)componentApps.Add(_PluginCommands[1].Name, PLUGIN_PROGID, (short)_PluginCommands[1].ComponentClassId);
 							componentApp.CommandId			= (int)_PluginCommands[1].CommandId;
 							componentApp.Description		= _PluginCommands[1].Description;
 							componentApp.VersionNumber		= PluginInfo.Version;
