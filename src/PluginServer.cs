@@ -28,9 +28,9 @@ namespace EvneVia.DevicePlugIn
             System.Windows.Forms.Application.SetCompatibleTextRenderingDefault(false);
 
             // PluginObject is the only type offered to the plug-in host.
-            Type[] cpTypes = new Type[] { typeof(PluginObject) };
+            Type[] pluginTypes = new Type[] { typeof(PluginObject) };
             PluginServer ps = new PluginServer();
-            ps.StartPluginServer(args, cpTypes);
+            ps.StartPluginServer(args, pluginTypes);
         }
         /// <summary>
         /// Run when launched without plug-in arguments: sets the saved language and shows the
