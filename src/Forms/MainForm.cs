@@ -986,8 +986,8 @@ namespace EvneVia.DevicePlugIn.Forms
                 Update();
 
                 // Configurazioni presenti in cpList
-                int num = 0;
-                int num_p = 0;
+                int cpDone = 0;
+                int percent = 0;
                 foreach (Object cp in cpList)
                 {
                     if (((CP)cp).NeedToSave())
@@ -996,8 +996,8 @@ namespace EvneVia.DevicePlugIn.Forms
                     }
                     // Integer percentage of the list walked, counting skipped CPs; for example,
                     // the 10th of 40 CPs gives 25.
-                    num_p = 100 * (++num) / cpList.Count;
-                    tsProgress.EditValue = num_p;
+                    percent = 100 * (++cpDone) / cpList.Count;
+                    tsProgress.EditValue = percent;
                     Update();
                 }
 
@@ -1838,8 +1838,8 @@ namespace EvneVia.DevicePlugIn.Forms
                     tsAction.Caption = PluginCulture.GetString("Msg.ExportConfig", "Esportazione parametri di configurazione ...");
                     tsProgress.Visibility = BarItemVisibility.Always;
                     Update();
-                    int num = 0;
-                    int num_p = 0;
+                    int cpDone = 0;
+                    int percent = 0;
                     foreach (Object cp in cpList)
                     {
                         // Each CP writes its record in cpList order; import reads them back by
@@ -1847,8 +1847,8 @@ namespace EvneVia.DevicePlugIn.Forms
                         buf = ((CP)cp).GetRowBytes();
                         fs.Write(buf, 0, buf.Length);
 
-                        num_p = 100 * (++num) / cpList.Count;
-                        tsProgress.EditValue = num_p;
+                        percent = 100 * (++cpDone) / cpList.Count;
+                        tsProgress.EditValue = percent;
                         Update();
                     }
 
@@ -1927,8 +1927,8 @@ namespace EvneVia.DevicePlugIn.Forms
                     tsAction.Caption = PluginCulture.GetString("Msg.ImportConfig", "Importazione parametri di configurazione ...");
                     tsProgress.Visibility = BarItemVisibility.Always;
                     Update();
-                    int num = 0;
-                    int num_p = 0;
+                    int cpDone = 0;
+                    int percent = 0;
                     foreach (Object cp in cpList)
                     {
                         // resize buffer
@@ -1941,8 +1941,8 @@ namespace EvneVia.DevicePlugIn.Forms
                         else 
                             throw new Exception("Invalid Data");
 
-                        num_p = 100 * (++num) / cpList.Count;
-                        tsProgress.EditValue = num_p;
+                        percent = 100 * (++cpDone) / cpList.Count;
+                        tsProgress.EditValue = percent;
                         Update();
                      }
 
