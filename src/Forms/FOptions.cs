@@ -63,9 +63,9 @@ namespace EvneVia.DevicePlugIn.Forms
             // the flag.
             switch (cbLanguage.SelectedIndex)
             {
-                case 0: pbLanguage.Image = global::EvneVia.DevicePlugIn.Properties.Resources.flag_italy; break;
-                case 1: pbLanguage.Image = global::EvneVia.DevicePlugIn.Properties.Resources.flag_great_britain; break;
-                case 2: pbLanguage.Image = global::EvneVia.DevicePlugIn.Properties.Resources.flag_germany; break;
+                case PluginCulture.IT: pbLanguage.Image = global::EvneVia.DevicePlugIn.Properties.Resources.flag_italy; break;
+                case PluginCulture.EN: pbLanguage.Image = global::EvneVia.DevicePlugIn.Properties.Resources.flag_great_britain; break;
+                case PluginCulture.DE: pbLanguage.Image = global::EvneVia.DevicePlugIn.Properties.Resources.flag_germany; break;
                 default: pbLanguage.Image = null; break;
             }
         }

@@ -1176,10 +1176,10 @@ namespace EvneVia.DevicePlugIn.Forms
                 // falls back to the Italian one; 0 and any other value open the Italian one.
                 switch (m_setting.Language)
                 {
-                    case 0:
+                    case PluginCulture.IT:
                         documentProcess.StartInfo.FileName = DOC_FILE;
                         break;
-                    case 1: // English 
+                    case PluginCulture.EN: // English 
                         if (File.Exists(Application.StartupPath + "\\OmniDALI_EN.pdf"))
                         {
                             documentProcess.StartInfo.FileName = DOC_FILE_EN;
