@@ -470,7 +470,7 @@ namespace EvneVia.DevicePlugIn.Forms
                 {
                     LoadLampCP(i, force_init);
                     // Progress moves by one step per lamp.
-                    tsProgress.EditValue = NUM_LIGHT_OBJ + i;
+                    tsProgress.EditValue = 16 + i;
                     Update();
                 }
 
