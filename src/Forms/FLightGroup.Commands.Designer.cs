@@ -10,7 +10,7 @@ namespace EvneVia.DevicePlugIn.Forms
         /// <summary>
         /// Level spinners step 0.5% up to 100%; fade time goes 0.1 s to 6553.5 s.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeCommandsTab()
         {
             this.cbGroupCmd_DefaultState.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
             this.cbGroupCmd_DefaultState.Size = new System.Drawing.Size(163, 20);

@@ -844,9 +844,9 @@ namespace EvneVia.DevicePlugIn.Forms {
             "Gruppo OFF",
             "Gruppo ON",
             "Nessuna azione"});
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
+            this.InitializeCommandsTab();
+            this.InitializeOccupancyTab();
+            this.InitializeScenesTab();
         }
     }
 }

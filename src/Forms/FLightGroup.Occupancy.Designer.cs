@@ -20,7 +20,7 @@ namespace EvneVia.DevicePlugIn.Forms
         /// In these decimal arrays the fourth int sets the scale: {5,0,0,65536} is 0.5 and
         /// {65535,0,0,65536} is 6553.5.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeOccupancyTab()
         {
             DevExpress.Utils.SuperToolTip superToolTip11 = new DevExpress.Utils.SuperToolTip();
             DevExpress.Utils.ToolTipTitleItem toolTipTitleItem21 = new DevExpress.Utils.ToolTipTitleItem();

@@ -1,7 +1,7 @@
 namespace EvneVia.DevicePlugIn.Forms
 {
 	public partial class FLightGroup {
-		private void InitializeComponentPart4() {
+		private void InitializeScenesTab() {
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FLightGroup));
 			DevExpress.Utils.SuperToolTip superToolTip2 = new DevExpress.Utils.SuperToolTip();
 			DevExpress.Utils.ToolTipTitleItem toolTipTitleItem3 = new DevExpress.Utils.ToolTipTitleItem();
