@@ -301,7 +301,7 @@ namespace EvneVia.DevicePlugIn.Forms
             // SceneCommit writes the list back in order from slot 0, so scenes stored in later
             // slots move forward.
             SceneList.Clear();
-            for (int sceneIndex = 0; sceneIndex < 10; sceneIndex++)
+            for (int sceneIndex = 0; sceneIndex < UCPTlightScene.NUM_SCENE; sceneIndex++)
 			{
 				UCPTlightScene.Scene scene = m_Parent.cpLGScene[m_id].GetScene(sceneIndex);
                 if (scene.SceneNr > 0)
@@ -319,7 +319,7 @@ namespace EvneVia.DevicePlugIn.Forms
             }
             gridScene.RefreshDataSource();
             viewScene.EndUpdate();
-            lSceneCount.Text = string.Format("{0} / {1}", SceneList.Count, 10);
+            lSceneCount.Text = string.Format("{0} / {1}", SceneList.Count, UCPTlightScene.NUM_SCENE);
 
             m_Init = false;
         }
@@ -479,7 +479,7 @@ namespace EvneVia.DevicePlugIn.Forms
         private void btnAddScene_Click(object sender, EventArgs e)
         {
             viewScene.BeginUpdate();
-            if (this.SceneList.Count < 10)
+            if (this.SceneList.Count < UCPTlightScene.NUM_SCENE)
             {
                 this.SceneList.Add(new LightScene(1, 1, 100, false, false, false, 0));
             }
@@ -521,7 +521,7 @@ namespace EvneVia.DevicePlugIn.Forms
                 // write the values just read back to the device.
                 if (!m_Init)
                 {
-                    for (int index = 0; index < 10; index++)
+                    for (int index = 0; index < UCPTlightScene.NUM_SCENE; index++)
                     {
                         UCPTlightScene.Scene scene;
                         if (index < SceneList.Count)
@@ -560,7 +560,7 @@ namespace EvneVia.DevicePlugIn.Forms
             }
             finally
             {
-                lSceneCount.Text = string.Format("{0} / {1}", SceneList.Count, 10);
+                lSceneCount.Text = string.Format("{0} / {1}", SceneList.Count, UCPTlightScene.NUM_SCENE);
             }
         }
 
