@@ -105,8 +105,8 @@ namespace EvneVia.DevicePlugIn
         m_Scene[ii].SceneNr = ba[(ii * 5) + 1];
         m_Scene[ii].Value.State = ba[(ii * 5) + 2];
         m_Scene[ii].Value.Value = (decimal)ba[(ii * 5) + 3] / 2;
-        // The divisor is NUM_SCENE, which is 10: raw 25 gives a delay of 2.5.
-        m_Scene[ii].Delay = (decimal)ba[(ii * 5) + 4] / NUM_SCENE;
+        // The delay is stored in tenths: raw 25 gives a delay of 2.5.
+        m_Scene[ii].Delay = (decimal)ba[(ii * 5) + 4] / 10;
       }
       m_initialized = true;
     }
@@ -139,7 +139,7 @@ namespace EvneVia.DevicePlugIn
           // The byte cast keeps only the integer part, so only half steps survive a save and
           // reload.
           ba[(ii * 5) + 3] = (Byte)(m_Scene[ii].Value.Value * 2);
-          ba[(ii * 5) + 4] = (Byte)(m_Scene[ii].Delay * NUM_SCENE);
+          ba[(ii * 5) + 4] = (Byte)(m_Scene[ii].Delay * 10);
         }
         return WriteCP(ba);
       }
