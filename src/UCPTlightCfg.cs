@@ -147,7 +147,7 @@ namespace EvneVia.DevicePlugIn
             // Byte layout, 33 bytes in all: 26 fixed bytes followed by NUM_RFU (7) reserved bytes
             // at offsets 26 to 32. This matches the length 33 passed to InitializeCP. Save must
             // write the same offsets.
-            m_OpMode = (byte)ba[0];
+            m_OpMode = ba[0];
 
             m_DefState.State = ba[1];
             // Single-byte levels are stored in half steps. For example, raw 101 becomes 50.5 and
@@ -161,7 +161,7 @@ namespace EvneVia.DevicePlugIn
             // which is read as 30.0.
             m_DimTime = (Convert.ToDecimal(256 * ba[6] + ba[7])) / 10M;
 
-            m_FadeMode = (byte)ba[8];
+            m_FadeMode = ba[8];
             m_FadeTime = (Convert.ToDecimal(256 * ba[9] + ba[10])) / 10M;
 
             // AutoOffDelay is big-endian 16-bit without scaling, so its range is 0 to 65535.
@@ -171,7 +171,7 @@ namespace EvneVia.DevicePlugIn
 
             m_OnOffImpuls = (Convert.ToDecimal(256 * ba[14] + ba[15])) / 10M;
 
-            m_OverrideRestoreMode = (byte)ba[16];
+            m_OverrideRestoreMode = ba[16];
 
             m_InsideWT.State = ba[17];
             m_InsideWT.Value = (Convert.ToDecimal(ba[18]) / 2M);
