@@ -97,8 +97,8 @@ namespace EvneVia.DevicePlugIn
       {
         Byte[] ba = new Byte[m_cp_lenght];
 
-        ba[0] = (Convert.ToBoolean(m_SwitchOn)) ? (Byte)0x01 : (Byte)0x00;
-        ba[1] = (Convert.ToBoolean(m_SwitchOff)) ? (Byte)0x01 : (Byte)0x00;
+        ba[0] = m_SwitchOn ? (Byte)0x01 : (Byte)0x00;
+        ba[1] = m_SwitchOff ? (Byte)0x01 : (Byte)0x00;
         ba[2] = (Byte)(m_SwitchOnDelay / 256);
         ba[3] = (Byte)(m_SwitchOnDelay % 256);
         ba[4] = (Byte)(m_SwitchOffDelay / 256);
@@ -106,7 +106,7 @@ namespace EvneVia.DevicePlugIn
         // The byte cast keeps only the integer part of twice the value, so only values from 0 to
         // 127.5 in half steps survive a save and reload.
         ba[6] = (Byte)(m_Hysteresis * 2);
-        ba[7] = (Convert.ToBoolean(m_SaveSetpoint)) ? (Byte)0x01 : (Byte)0x00;
+        ba[7] = m_SaveSetpoint ? (Byte)0x01 : (Byte)0x00;
         ba[8] = (Byte)(m_MeasureDelay / 256);
         ba[9] = (Byte)(m_MeasureDelay % 256);
         for (Int32 ii = 0; ii < NUM_RFU; ii++)

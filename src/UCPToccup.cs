@@ -104,8 +104,8 @@ namespace EvneVia.DevicePlugIn
         // Sized from the base length, so any bytes past index 12 are written as zero.
         Byte[] ba = new Byte[m_cp_lenght];
 
-        ba[0] = (Convert.ToBoolean(m_SwitchOn)) ? (Byte)0x01 : (Byte)0x00;
-        ba[1] = (Convert.ToBoolean(m_SwitchOff)) ? (Byte)0x01 : (Byte)0x00;
+        ba[0] = m_SwitchOn ? (Byte)0x01 : (Byte)0x00;
+        ba[1] = m_SwitchOff ? (Byte)0x01 : (Byte)0x00;
         // Splits into high and low bytes; the setters clamp to 0..65535, so both halves fit in a
         // byte.
         ba[2] = (Byte)(m_HoldTime / 256);
