@@ -42,9 +42,7 @@ namespace EvneVia.DevicePlugIn.Forms
                   m_Parent.cpLampConfig[id].OutsideWT.State, ref cbGroupCmd_OutsideWT);
               seLevelOutsideWT.Value = m_Parent.cpLampConfig[id].OutsideWT.Value;
 
-              // AutoOffDelay is stored as an integer while the spinner takes a decimal, hence the
-              // explicit cast.
-              seAutoOffDelay.Value = (decimal)m_Parent.cpLampConfig[id].AutoOffDelay;
+              seAutoOffDelay.Value = m_Parent.cpLampConfig[id].AutoOffDelay;
               ceRestartAutoOffDelay.Checked = m_Parent.cpLampConfig[id].AutoOffRestart;
               ceInsideWT_AutoOff.Checked = m_Parent.cpLampConfig[id].InsideWT.DisableAutoOffDelay;
               ceOutsideWT_AutoOff.Checked = m_Parent.cpLampConfig[id].OutsideWT.DisableAutoOffDelay;
