@@ -526,15 +526,15 @@ namespace EvneVia.DevicePlugIn.Forms
                         UCPTlightScene.Scene scene;
                         if (index < SceneList.Count)
                         {
-                            LightScene l = (LightScene)SceneList[index];
-                            scene.SceneNr = l.SceneNr;
-                            scene.LearnEnabled = l.Learn;
-                            scene.ResetEnabled = l.Reset;
-                            scene.FadeEnabled = l.Fade;
-                            scene.Delay = l.Delay;
+                            LightScene lightScene = (LightScene)SceneList[index];
+                            scene.SceneNr = lightScene.SceneNr;
+                            scene.LearnEnabled = lightScene.Learn;
+                            scene.ResetEnabled = lightScene.Reset;
+                            scene.FadeEnabled = lightScene.Fade;
+                            scene.Delay = lightScene.Delay;
                             UCPTlightScene.SceneValue sceneValue;
-                            sceneValue.State = l.State;
-                            sceneValue.Value = l.Level;
+                            sceneValue.State = lightScene.State;
+                            sceneValue.Value = lightScene.Level;
                             scene.Value = sceneValue;
                         }
                         else
