@@ -59,13 +59,13 @@ namespace EvneVia.DevicePlugIn
     /// </summary>
     public override void Load(Byte[] ba)
     {
-      Array tmp = (Array)m_dp.RawValue;
+      Array raw = (Array)m_dp.RawValue;
 
       if (ba == null)
       {
-        ba = new Byte[tmp.Length];
+        ba = new Byte[raw.Length];
 
-        tmp.CopyTo(ba, 0);
+        raw.CopyTo(ba, 0);
 
         m_save = false;
       }
@@ -104,8 +104,8 @@ namespace EvneVia.DevicePlugIn
         // Sized from the base length, so any bytes past index 12 are written as zero.
         Byte[] ba = new Byte[m_cp_lenght];
 
-        ba[0] = (Convert.ToBoolean(m_SwitchOn)) ? (Byte)0x01 : (Byte)0x00;
-        ba[1] = (Convert.ToBoolean(m_SwitchOff)) ? (Byte)0x01 : (Byte)0x00;
+        ba[0] = m_SwitchOn ? (Byte)0x01 : (Byte)0x00;
+        ba[1] = m_SwitchOff ? (Byte)0x01 : (Byte)0x00;
         // Splits into high and low bytes; the setters clamp to 0..65535, so both halves fit in a
         // byte.
         ba[2] = (Byte)(m_HoldTime / 256);
