@@ -24,11 +24,11 @@ namespace EvneVia.DevicePlugIn
         /// </summary>
         public override void Load(byte[] ba)
         {
-            Array ba2 = (Array)m_dp.RawValue;
+            Array raw = (Array)m_dp.RawValue;
             if (ba == null)
             {
-                ba = new byte[ba2.Length];
-                ba2.CopyTo(ba, 0);
+                ba = new byte[raw.Length];
+                raw.CopyTo(ba, 0);
                 m_save = false;
             }
             else
