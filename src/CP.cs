@@ -99,10 +99,10 @@ namespace EvneVia.DevicePlugIn
         {
             Array ba = (Array)m_dp.RawValue;
             // Callers get their own array, so editing it leaves the data point's value untouched.
-            byte[] ba2 = new byte[ba.Length];
-            ba.CopyTo(ba2, 0);
+            byte[] copy = new byte[ba.Length];
+            ba.CopyTo(copy, 0);
 
-            return ba2;
+            return copy;
         }
 
         //--------------------------------------------------------------------------------
