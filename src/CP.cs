@@ -95,7 +95,7 @@ namespace EvneVia.DevicePlugIn
             }
         }
 
-        public virtual byte[] GetRowBytes()
+        public virtual byte[] GetRawBytes()
         {
             Array ba = (Array)m_dp.RawValue;
             // Callers get their own array, so editing it leaves the data point's value untouched.

@@ -1844,7 +1844,7 @@ namespace EvneVia.DevicePlugIn.Forms
                     {
                         // Each CP writes its record in cpList order; import reads them back by
                         // CPLength in the same order, so both sides must build the same list.
-                        buf = ((CP)cp).GetRowBytes();
+                        buf = ((CP)cp).GetRawBytes();
                         fs.Write(buf, 0, buf.Length);
 
                         num_p = 100 * (++num) / cpList.Count;
