@@ -946,8 +946,8 @@ namespace EvneVia.DevicePlugIn
                 {
                     // Clamped to 6553.5, the largest value whose tenths still fit in 16 bits
                     // (65535), and to zero at the bottom.
-                    if (value > (decimal)(6553.5))
-                        m_DimTime = (decimal)(6553.5);
+                    if (value > 6553.5M)
+                        m_DimTime = 6553.5M;
                     else if (value < 0)
                         m_DimTime = 0;
                     else
