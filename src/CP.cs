@@ -95,14 +95,14 @@ namespace EvneVia.DevicePlugIn
             }
         }
 
-        public virtual byte[] GetRowBytes()
+        public virtual byte[] GetRawBytes()
         {
             Array ba = (Array)m_dp.RawValue;
             // Callers get their own array, so editing it leaves the data point's value untouched.
-            byte[] ba2 = new byte[ba.Length];
-            ba.CopyTo(ba2, 0);
+            byte[] copy = new byte[ba.Length];
+            ba.CopyTo(copy, 0);
 
-            return ba2;
+            return copy;
         }
 
         //--------------------------------------------------------------------------------
