@@ -1,262 +1,497 @@
-#region Using Directives
+#region Using directives
 
-using System.Xml.XPath;
+using System;
+using System.Drawing;
 using System.Collections;
-
+using System.ComponentModel;
 using System.Windows.Forms;
-
+using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraGrid.Views.Base;
 
+#endregion
 
+namespace EvneVia.DevicePlugIn.Forms
+{
+	public partial class FColorGroup : FTemplate
+	{
+		/// <summary>
+		/// The scene lists are created here so that the commit methods and the add buttons always
+		/// find a list, even before InitControls has loaded a group.
+		/// </summary>
+		public FColorGroup(MainForm mf)
+		{
+			//
+			// Necessario per il supporto di Progettazione Windows Form
+			//
+			InitializeComponent();
 
-using Echelon.LNS.Plugin;
+			m_Parent = mf;
 
-using EvneVia.DevicePlugIn.Properties;
+			SceneList = new ArrayList();
+			DynSceneList = new ArrayList();
+		}
 
-#endregion Using Directive
+		#region Translate
+		/// <summary>
+		/// Replaces the item texts of the two grid lookups with translated strings, found by item
+		/// index.
+		/// </summary>
+		public override void Translate()
+		{
+			base.Translate();
 
-namespace EvneVia.DevicePlugIn.Forms {
-				public partial class FColorGroup : FTemplate {
-								/// <summary>
-								/// Container for the non-visual components that register with it.
-								/// It stays null when none do, so Dispose has to check it before
-								/// use.
-								/// </summary>
-								private System.ComponentModel.IContainer components = null;
-								private DevExpress.XtraEditors.PanelControl pSpacer;
-								private DevExpress.XtraTab.XtraTabControl tabControl;
-								private DevExpress.XtraTab.XtraTabPage tpGeneral;
-								private DevExpress.XtraTab.XtraTabPage tpCommands;
-								private DevExpress.XtraTab.XtraTabPage tpOccupancy;
-								private DevExpress.XtraTab.XtraTabPage tpDynScene;
-								private DevExpress.XtraTab.XtraTabPage tpScene;
-								private System.Windows.Forms.Label lSceneCount;
-								private DevExpress.XtraEditors.SimpleButton btnDeleteScene;
-								private DevExpress.XtraEditors.SimpleButton btnAddScene;
-								private DevExpress.XtraGrid.GridControl gridScene;
-								private DevExpress.XtraGrid.Views.Grid.GridView viewScene;
-								/// <summary>
-								/// Repository items are editors shared by grid columns. Changing
-								/// one alters every column that uses it.
-								/// </summary>
-								private DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit riSceneNr;
-								private DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox riState;
-								private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit riEnableCommand;
-								/// <summary>
-								/// Binding source between the fixed-scene grid and its data. Grid
-								/// edits go through it, so the grid and this source must point at
-								/// the same list.
-								/// </summary>
-								private System.Windows.Forms.BindingSource colorSceneBindingSource;
-								private DevExpress.XtraEditors.Repository.RepositoryItemColorEdit riColor;
-								private DevExpress.XtraGrid.Columns.GridColumn colSceneNr;
-								private DevExpress.XtraGrid.Columns.GridColumn colState;
-								private DevExpress.XtraGrid.Columns.GridColumn colRed;
-								private DevExpress.XtraGrid.Columns.GridColumn colGreen;
-								private DevExpress.XtraGrid.Columns.GridColumn colBlue;
-								private DevExpress.XtraGrid.Columns.GridColumn colColor;
-								private DevExpress.XtraGrid.Columns.GridColumn colLearn;
-								private DevExpress.XtraGrid.Columns.GridColumn colReset;
-								private DevExpress.XtraEditors.GroupControl gcDaliGroups;
-								private System.Windows.Forms.Label lChannelB;
-								private System.Windows.Forms.Label lChannelG;
-								private System.Windows.Forms.Label lChannelR;
-								private System.Windows.Forms.Label lDaliGroups;
-								private DevExpress.XtraEditors.GroupControl gcHeartbeat;
-								private System.Windows.Forms.Label lSec_12;
-								/// <summary>
-								/// Minimum and maximum send intervals for the colour value, in
-								/// seconds, matching the seconds labels beside them.
-								/// </summary>
-								private System.Windows.Forms.Label lRGBMinSendT;
-								private DevExpress.XtraEditors.SpinEdit seRGBMinSendT;
-								private System.Windows.Forms.Label lSec_11;
-								private System.Windows.Forms.Label lRGBMaxSendT;
-								private DevExpress.XtraEditors.SpinEdit seRGBMaxSendT;
-								private System.Windows.Forms.Label lSec_2;
-								/// <summary>
-								/// Minimum and maximum send intervals for the plain value, also in
-								/// seconds.
-								/// </summary>
-								private System.Windows.Forms.Label lValueMinSendT;
-								private DevExpress.XtraEditors.SpinEdit seValueMinSendT;
-								private System.Windows.Forms.Label lOverrideMaxSendT;
-								private System.Windows.Forms.Label lSec_3;
-								private DevExpress.XtraEditors.SpinEdit seOverrideMaxSendT;
-								private System.Windows.Forms.Label lSec_1;
-								private System.Windows.Forms.Label lValueMaxSendT;
-								private DevExpress.XtraEditors.SpinEdit seValueMaxSendT;
-								private DevExpress.XtraEditors.GroupControl gcDefault;
-								private DevExpress.XtraEditors.ColorEdit ceDefaultColor;
-								private DevExpress.XtraEditors.ComboBoxEdit cbGroupCmd_DefaultState;
-								private System.Windows.Forms.Label lDefaultState;
-								private System.Windows.Forms.Label lColor_Default;
-								private DevExpress.XtraEditors.GroupControl gcWorkTime;
-								private DevExpress.XtraEditors.ComboBoxEdit cbGroupCmd_OutsideWT;
-								private System.Windows.Forms.Label lOutsideWTCmd;
-								private System.Windows.Forms.Label lColor_3;
-								private DevExpress.XtraEditors.ComboBoxEdit cbGroupCmd_InsideWT;
-								private System.Windows.Forms.Label lInsideWTCmd;
-								private System.Windows.Forms.Label lColor_2;
-								private DevExpress.XtraEditors.GroupControl gcAutoOff;
-								private DevExpress.XtraEditors.CheckEdit ceOutsideWT_AutoOff;
-								private DevExpress.XtraEditors.CheckEdit ceInsideWT_AutoOff;
-								private System.Windows.Forms.Label lDisableAutoOffDelay;
-								private DevExpress.XtraEditors.CheckEdit ceRestartAutoOffDelay;
-								private System.Windows.Forms.Label lSec_6;
-								private DevExpress.XtraEditors.SpinEdit seAutoOffDelay;
-								private System.Windows.Forms.Label lAutoOffDelay;
-								private DevExpress.XtraEditors.GroupControl gcOverride;
-								private DevExpress.XtraEditors.ComboBoxEdit cbOverride;
-								private System.Windows.Forms.Label lOverride;
-								private DevExpress.XtraEditors.GroupControl gcCommands;
-								private DevExpress.XtraEditors.CheckEdit ceOutsideWT_Setting;
-								private DevExpress.XtraEditors.CheckEdit ceInsideWT_Setting;
-								private System.Windows.Forms.Label lDisableSetting;
-								private DevExpress.XtraEditors.CheckEdit ceOutsideWT_Switch;
-								private DevExpress.XtraEditors.CheckEdit ceInsideWT_Switch;
-								private System.Windows.Forms.Label lDisableSwitch;
-								private System.Windows.Forms.Label lSec_9;
-								private DevExpress.XtraEditors.SpinEdit seOnOffImpuls;
-								private System.Windows.Forms.Label lOnOffImpuls;
-								private System.Windows.Forms.Label lSec_4;
-								private DevExpress.XtraEditors.SpinEdit seDimTime;
-								private System.Windows.Forms.Label lDimTime;
-								private DevExpress.XtraEditors.ColorEdit ceColorOutsideWT;
-								private DevExpress.XtraEditors.ColorEdit ceColorInsideWT;
-								private DevExpress.XtraEditors.GroupControl gcOccupancy;
-								private DevExpress.XtraEditors.CheckEdit ceOccupSwitchOff;
-								private DevExpress.XtraEditors.CheckEdit ceInsideWT_Occup;
-								private DevExpress.XtraEditors.CheckEdit ceOutsideWT_Occup;
-								private DevExpress.XtraEditors.CheckEdit ceOccupSwitchOn;
-								private System.Windows.Forms.Label lDisableOccup;
-								private System.Windows.Forms.Label lSec_8;
-								private DevExpress.XtraEditors.SpinEdit seIgnoreTime;
-								private System.Windows.Forms.Label lIgnoreTime;
-								private System.Windows.Forms.Label lSec_7;
-								private DevExpress.XtraEditors.SpinEdit seHoldTime;
-								private System.Windows.Forms.Label lHoldTime;
-								private DevExpress.XtraEditors.CheckEdit ceOutsideWT_Scene;
-								private DevExpress.XtraEditors.CheckEdit ceInsideWT_Scene;
-								private System.Windows.Forms.Label lDisableScene;
-								/// <summary>
-								/// Image list used by riState to show the group state in the scene
-								/// grid.
-								/// </summary>
-								private DevExpress.Utils.ImageCollection imageGroupState;
-								private DevExpress.XtraEditors.GroupControl gcMixScene;
-								/// <summary>
-								/// Start and stop scene numbers for the mix scene range.
-								/// </summary>
-								private DevExpress.XtraEditors.SpinEdit seStopMixSceneNr;
-								private System.Windows.Forms.Label lStopMixSceneNr;
-								private DevExpress.XtraEditors.SpinEdit seStartMixSceneNr;
-								private System.Windows.Forms.Label lStartMixSceneNr;
-								private DevExpress.XtraEditors.GroupControl gcDynScene;
-								private System.Windows.Forms.Label lSec_10;
-								private DevExpress.XtraEditors.SpinEdit seAutoOffDynScene;
-								private System.Windows.Forms.Label lAutoOffDynScene;
-								/// <summary>
-								/// Start and stop scene numbers for the dynamic scene range, next
-								/// to its own auto-off time in seconds.
-								/// </summary>
-								private DevExpress.XtraEditors.SpinEdit seStopDynSceneNr;
-								private System.Windows.Forms.Label lStopDynSceneNr;
-								private DevExpress.XtraEditors.SpinEdit seStartDynSceneNr;
-								private System.Windows.Forms.Label lStartDynSceneNr;
-								private DevExpress.XtraGrid.GridControl gridDynScene;
-								private DevExpress.XtraGrid.Views.Grid.GridView viewDynScene;
-								private DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit riTime;
-								/// <summary>
-								/// A second colour editor, so the dynamic-scene grid can be set up
-								/// without touching the fixed-scene colour column.
-								/// </summary>
-								private DevExpress.XtraEditors.Repository.RepositoryItemColorEdit riColor2;
-								private System.Windows.Forms.Label lDynSceneCount;
-								private DevExpress.XtraEditors.SimpleButton btnDeleteDynScene;
-								private DevExpress.XtraEditors.SimpleButton btnAddDynScene;
-								/// <summary>
-								/// Binding source for the dynamic-scene grid. It is kept separate
-								/// from colorSceneBindingSource so that each grid tracks its own
-								/// current row.
-								/// </summary>
-								private System.Windows.Forms.BindingSource colorDynSceneBindingSource;
-								private DevExpress.XtraGrid.Columns.GridColumn colRed1;
-								private DevExpress.XtraGrid.Columns.GridColumn colGreen1;
-								private DevExpress.XtraGrid.Columns.GridColumn colBlue1;
-								private DevExpress.XtraGrid.Columns.GridColumn colDynColor;
-								private DevExpress.XtraGrid.Columns.GridColumn colFadeTime_R;
-								private DevExpress.XtraGrid.Columns.GridColumn colFadeTime_G;
-								private DevExpress.XtraGrid.Columns.GridColumn colFadeTime_B;
-								private DevExpress.XtraGrid.Columns.GridColumn colWaitTime;
-								private DevExpress.XtraGrid.Columns.GridColumn colNextCmd;
-								/// <summary>
-								/// Image combo editor for the next-command column of the
-								/// dynamic-scene grid. Its items decide which values a cell can
-								/// take.
-								/// </summary>
-								private DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox riNextCmd;
-								private System.Windows.Forms.Label lDynSceneList;
-								private DevExpress.XtraEditors.GroupControl gcRunTime;
-								private System.Windows.Forms.Label lSecond;
-								/// <summary>
-								/// Run time is entered as separate day, hour, minute and second
-								/// fields. Any total has to be built from all four.
-								/// </summary>
-								private DevExpress.XtraEditors.SpinEdit seRunInitSec;
-								private System.Windows.Forms.Label lMinute;
-								private DevExpress.XtraEditors.SpinEdit seRunInitMin;
-								private System.Windows.Forms.Label lHour;
-								private DevExpress.XtraEditors.SpinEdit seRunInitHour;
-								private System.Windows.Forms.Label lDay;
-								private DevExpress.XtraEditors.SpinEdit seRunInitDay;
-								private System.Windows.Forms.Label lRunInit;
-								private DevExpress.XtraEditors.GroupControl gcFade;
-								private System.Windows.Forms.Label lSec_5;
-								private DevExpress.XtraEditors.SpinEdit seFadeTime;
-								private System.Windows.Forms.Label lFadeTime;
-								private DevExpress.XtraEditors.ComboBoxEdit cbFadeMode;
-								private System.Windows.Forms.Label lFadeMode;
-								private DevExpress.Utils.ToolTipController toolTipController1;
-								/// <summary>
-								/// One group selector each for the red, green and blue channels, so
-								/// each colour channel can be assigned on its own.
-								/// </summary>
-								private DevExpress.XtraEditors.ComboBoxEdit cbDaliGroup_B;
-								private DevExpress.XtraEditors.ComboBoxEdit cbDaliGroup_G;
-								private DevExpress.XtraEditors.ComboBoxEdit cbDaliGroup_R;
-								private DevExpress.XtraGrid.Columns.GridColumn colDelay;
-								private DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit riDelay;
-								private DevExpress.XtraGrid.Columns.GridColumn colFade;
-								/// <summary>
-								/// Untyped list, so every item read from it has to be cast back to
-								/// its element type. A wrong item type surfaces only at run time,
-								/// when it is cast.
-								/// </summary>
-								private ArrayList SceneList;
-								/// <summary>
-								/// Kept apart from SceneList so that fixed and dynamic scenes can
-								/// be counted, added and deleted independently.
-								/// </summary>
-								private ArrayList DynSceneList;
+			PluginCulture.TranslateGridView(this, viewScene);
+			PluginCulture.TranslateGridView(this, viewDynScene);
 
-								/// <summary>
-								/// Clean up any resources being used.
-								/// </summary>
-								protected override void Dispose(bool disposing) {
-												// When disposing is false the call comes from the
-												// finalizer, and other managed objects may already
-												// be finalized. The container is therefore only
-												// disposed on an explicit Dispose call.
-												if (disposing && (components != null)) {
-																components.Dispose();
-												}
+			// Keys are built from the form name, the editor name and the item index, e.g.
+			// "FColorGroup.riNextCmd.[2]". The current description is the fallback when no
+			// translation exists.
+			for (int i=0; i<riNextCmd.Items.Count; i++)
+			{
+				riNextCmd.Items[i].Description = PluginCulture.GetString(string.Format("{0}.{1}.[{2}]", Name, riNextCmd.Name, i), riNextCmd.Items[i].Description);
+			}
 
-												// The base call runs after this form's own cleanup
-												// so that FTemplate and the Form chain still release
-												// their handles and child controls. Skipping it
-												// would leave those resources to the finalizer.
-												base.Dispose(disposing);
-								}
+			for (int i=0; i<riState.Items.Count; i++)
+			{
+				// These state texts use a shared key, so every form showing scene commands gets
+				// the same wording.
+				riState.Items[i].Description = PluginCulture.GetString(string.Format("Shared.cbSceneCmd.[{0}]", i), riState.Items[i].Description);
+			}
+		}
+		#endregion
+
+		#region InitControls
+		/// <summary>
+		/// Loads every control for the colour group at index id. m_Init stays true throughout, so
+		/// the EditValueChanged handlers fired by these assignments do not write half-loaded values
+		/// back to the configuration.
+		/// </summary>
+		public override void InitControls(int id)
+		{
+			m_id = id;
+			m_Init = true;
+
+			Utility.InitComboBoxFunction(m_Parent.cpCGConfig[m_id].Group_R, ref cbDaliGroup_R);
+			Utility.InitComboBoxFunction(m_Parent.cpCGConfig[m_id].Group_G, ref cbDaliGroup_G);
+			Utility.InitComboBoxFunction(m_Parent.cpCGConfig[m_id].Group_B, ref cbDaliGroup_B);
+			
+			Utility.InitComboBoxFunction(m_Parent.cpCGConfig[m_id].DefaultState.State, ref cbGroupCmd_DefaultState);
+			ceDefaultColor.Color = Color.FromArgb((int)m_Parent.cpCGConfig[m_id].DefaultState.Level_R, (int)m_Parent.cpCGConfig[m_id].DefaultState.Level_G, (int)m_Parent.cpCGConfig[m_id].DefaultState.Level_B);
+
+			seRunInitDay.Value = m_Parent.cpCGRunHourInit[m_id].Day;
+			seRunInitHour.Value = m_Parent.cpCGRunHourInit[m_id].Hour;
+			seRunInitMin.Value = m_Parent.cpCGRunHourInit[m_id].Minute;
+			seRunInitSec.Value = m_Parent.cpCGRunHourInit[m_id].Second;
+			
+			seValueMaxSendT.Value = m_Parent.cpCGValueMaxSendT[m_id].Value;
+			seValueMinSendT.Value = m_Parent.cpCGValueMinSendT[m_id].Value;
+			
+			seRGBMaxSendT.Value = m_Parent.cpCGRGBMaxSendT[m_id].Value;
+			seRGBMinSendT.Value = m_Parent.cpCGRGBMinSendT[m_id].Value;
+			
+			seOverrideMaxSendT.Value = m_Parent.cpCGOverrideMaxSendT[m_id].Value;
+			
+			seDimTime.Value = m_Parent.cpCGConfig[m_id].DimTime;
+			seOnOffImpuls.Value = m_Parent.cpCGConfig[m_id].OnOffImpuls;
+
+			ceInsideWT_Switch.Checked = m_Parent.cpCGConfig[m_id].InsideWT.DisableSwitch;
+			ceOutsideWT_Switch.Checked = m_Parent.cpCGConfig[m_id].OutsideWT.DisableSwitch;
+			ceInsideWT_Setting.Checked = m_Parent.cpCGConfig[m_id].InsideWT.DisableSetting;
+			ceOutsideWT_Setting.Checked = m_Parent.cpCGConfig[m_id].OutsideWT.DisableSetting;
+			
+			Utility.InitComboBoxFunction(m_Parent.cpCGConfig[m_id].FadeMode, ref cbFadeMode);
+			seFadeTime.Value = m_Parent.cpCGConfig[m_id].FadeTime;
+			
+			Utility.InitComboBoxFunction(m_Parent.cpCGConfig[m_id].OverrideRestoreMode, ref cbOverride);
+			
+			Utility.InitComboBoxFunction(m_Parent.cpCGConfig[m_id].InsideWT.State, ref cbGroupCmd_InsideWT);
+			ceColorInsideWT.Color = Color.FromArgb((int)m_Parent.cpCGConfig[m_id].InsideWT.Level_R, (int)m_Parent.cpCGConfig[m_id].InsideWT.Level_G, (int)m_Parent.cpCGConfig[m_id].InsideWT.Level_B);
+			Utility.InitComboBoxFunction(m_Parent.cpCGConfig[m_id].OutsideWT.State, ref cbGroupCmd_OutsideWT);
+			ceColorOutsideWT.Color = Color.FromArgb((int)m_Parent.cpCGConfig[m_id].OutsideWT.Level_R, (int)m_Parent.cpCGConfig[m_id].OutsideWT.Level_G, (int)m_Parent.cpCGConfig[m_id].OutsideWT.Level_B);
+			
+			seAutoOffDelay.Value = (Int32)m_Parent.cpCGConfig[m_id].AutoOffDelay;
+			ceRestartAutoOffDelay.Checked = m_Parent.cpCGConfig[m_id].AutoOffRestart;
+			ceInsideWT_AutoOff.Checked = m_Parent.cpCGConfig[m_id].InsideWT.DisableAutoOffDelay;
+			ceOutsideWT_AutoOff.Checked = m_Parent.cpCGConfig[m_id].OutsideWT.DisableAutoOffDelay;
+
+			ceOccupSwitchOn.Checked = m_Parent.cpCGOccup[m_id].SwitchOn;
+			ceOccupSwitchOff.Checked = m_Parent.cpCGOccup[m_id].SwitchOff;
+			seHoldTime.Value = (Int32)m_Parent.cpCGOccup[m_id].HoldTime;
+			seIgnoreTime.Value = (Int32)m_Parent.cpCGOccup[m_id].IgnoreTime;
+			ceInsideWT_Occup.Checked = m_Parent.cpCGConfig[m_id].InsideWT.DisableOccup;
+			ceOutsideWT_Occup.Checked = m_Parent.cpCGConfig[m_id].OutsideWT.DisableOccup;
+
+			ceInsideWT_Scene.Checked = m_Parent.cpCGConfig[m_id].InsideWT.DisableScene;
+			ceOutsideWT_Scene.Checked = m_Parent.cpCGConfig[m_id].OutsideWT.DisableScene;
+			// The scene table is read from the device only when MgmtMode is 0 and no scene
+			// change is waiting to be saved. Otherwise the values already held in cpCGScene are
+			// shown.
+			if (m_Parent.m_LcaSystem.MgmtMode == 0 && !m_Parent.cpCGScene[m_id].NeedToSave())
+			{
+				m_Parent.cpCGScene[m_id].LoadFromDevice();
+			}
+			SceneList.Clear();
+			// The device always holds 10 scene slots. A slot counts as used only when SceneNr is
+			// above 0, so empty slots are left out of the grid.
+			for (int i=0; i<10; i++)
+			{
+				UCPTcolorScene.Scene iScene = m_Parent.cpCGScene[m_id].GetScene(i);
+				if (iScene.SceneNr > 0)
+				{
+					SceneList.Add(new ColorScene(iScene.SceneNr, iScene.Value.State, iScene.Value.Level_R, iScene.Value.Level_G, iScene.Value.Level_B, iScene.LearnEnabled, iScene.ResetEnabled, iScene.FadeEnabled, iScene.Delay));
 				}
+			}
+			// The grid is bound only when there is at least one row. The add button binds it when
+			// the first row is created. The list was refilled in place without notice, so the grid
+			// re-reads it.
+			if (SceneList.Count > 0)
+			{
+				viewScene.BeginUpdate();
+				gridScene.DataSource = SceneList;
+				viewScene.EndUpdate();
+			}
+			gridScene.RefreshDataSource();
+			lSceneCount.Text = string.Format("{0} / {1}", SceneList.Count, 10);
+			seStartMixSceneNr.Value = (Int32)m_Parent.cpCGConfig[m_id].StartMixColorSceneNr;
+			seStopMixSceneNr.Value = (Int32)m_Parent.cpCGConfig[m_id].StopMixColorSceneNr;
+
+			seStartDynSceneNr.Value = (Int32)m_Parent.cpCGDynScene[m_id].StartSceneNr;
+			seStopDynSceneNr.Value = (Int32)m_Parent.cpCGDynScene[m_id].StopSceneNr;
+			seAutoOffDynScene.Value = m_Parent.cpCGDynScene[m_id].StopAfter;
+			DynSceneList.Clear();
+			// Ten stage slots as well. A stage counts as used only when NextCmd is below 3. Empty
+			// stages are written with NextCmd 255 in DynSceneCommit.
+			for (int i=0; i<10; i++)
+			{
+				UCPTcolorDynScene.StageValue iStage = m_Parent.cpCGDynScene[m_id].GetStage(i);
+				if (iStage.NextCmd < 3)
+				{
+					DynSceneList.Add(new ColorDynScene(iStage.Level_R, iStage.Level_G, iStage.Level_B, iStage.FadeTime_R, iStage.FadeTime_G, iStage.FadeTime_B, iStage.WaitTime, iStage.NextCmd));
+				}
+			}
+			if (DynSceneList.Count > 0)
+			{
+				viewDynScene.BeginUpdate();
+				gridDynScene.DataSource = DynSceneList;
+				viewDynScene.EndUpdate();
+			}
+			gridDynScene.RefreshDataSource();
+			lDynSceneCount.Text = string.Format("{0} / {1}", DynSceneList.Count, 10);
+			
+			m_Init = false;
+		}
+		#endregion
+
+		#region RunHour_EditValueChanged
+		/// <summary>
+		/// All four parts of the run-hour counter are written on any change, so one handler can
+		/// serve every spin edit.
+		/// </summary>
+		private void RunHour_EditValueChanged(object sender, System.EventArgs e)
+		{
+			if (!m_Init)
+			{
+				m_Parent.cpCGRunHourInit[m_id].Day = (Int32)seRunInitDay.Value;
+				m_Parent.cpCGRunHourInit[m_id].Hour = (Int32)seRunInitHour.Value;
+				m_Parent.cpCGRunHourInit[m_id].Minute = (Int32)seRunInitMin.Value;
+				m_Parent.cpCGRunHourInit[m_id].Second = (Int32)seRunInitSec.Value;
+			}
+		}
+		#endregion
+
+		#region ColorConfig_EditValueChanged
+		/// <summary>
+		/// Shared by every general setting. Any single edit rewrites the whole block from the
+		/// current control values, so all controls must already hold loaded values, which the
+		/// m_Init guard ensures.
+		/// </summary>
+		private void ColorConfig_EditValueChanged(object sender, System.EventArgs e)
+		{
+			if (!m_Init)
+			{
+				m_Parent.cpCGConfig[m_id].Group_R = Utility.GetComboBoxFunction(cbDaliGroup_R);
+				m_Parent.cpCGConfig[m_id].Group_G = Utility.GetComboBoxFunction(cbDaliGroup_G);
+				m_Parent.cpCGConfig[m_id].Group_B = Utility.GetComboBoxFunction(cbDaliGroup_B);
+				
+				UCPTcolorCfg.DefState iDefaultState;
+				iDefaultState.State = Utility.GetComboBoxFunction(cbGroupCmd_DefaultState);
+				// Color channels are bytes, so each level is 0 to 255.
+				iDefaultState.Level_R = ceDefaultColor.Color.R;
+				iDefaultState.Level_G = ceDefaultColor.Color.G;
+				iDefaultState.Level_B = ceDefaultColor.Color.B;
+				m_Parent.cpCGConfig[m_id].DefaultState = iDefaultState;
+				
+				m_Parent.cpCGConfig[m_id].FadeMode = Utility.GetComboBoxFunction(cbFadeMode);
+				m_Parent.cpCGConfig[m_id].FadeTime = seFadeTime.Value;
+				
+				m_Parent.cpCGConfig[m_id].DimTime = seDimTime.Value;
+				m_Parent.cpCGConfig[m_id].OnOffImpuls = seOnOffImpuls.Value;
+				
+				m_Parent.cpCGConfig[m_id].OverrideRestoreMode = Utility.GetComboBoxFunction(cbOverride);
+
+				m_Parent.cpCGConfig[m_id].AutoOffDelay = (int)seAutoOffDelay.Value;
+				m_Parent.cpCGConfig[m_id].AutoOffRestart = ceRestartAutoOffDelay.Checked;
+
+				m_Parent.cpCGConfig[m_id].StartMixColorSceneNr = (Byte)seStartMixSceneNr.Value;
+				m_Parent.cpCGConfig[m_id].StopMixColorSceneNr = (Byte)seStopMixSceneNr.Value;
+				
+				m_Parent.cpCGValueMaxSendT[m_id].Value = seValueMaxSendT.Value;
+				m_Parent.cpCGValueMinSendT[m_id].Value = seValueMinSendT.Value;
+				
+				m_Parent.cpCGRGBMaxSendT[m_id].Value = seRGBMaxSendT.Value;
+				m_Parent.cpCGRGBMinSendT[m_id].Value = seRGBMinSendT.Value;
+				
+				m_Parent.cpCGOverrideMaxSendT[m_id].Value = seOverrideMaxSendT.Value;
+			}
+		}
+		#endregion
+
+		#region WorkTime_EditValueChanged
+		/// <summary>
+		/// Rewrites both in-hours and out-of-hours settings on any change to either.
+		/// </summary>
+		private void WorkTime_EditValueChanged(object sender, System.EventArgs e)
+		{
+			if (!m_Init)
+			{
+				UCPTcolorCfg.WorkTime iWT;
+				iWT.State = Utility.GetComboBoxFunction(cbGroupCmd_InsideWT);
+				iWT.Level_R = ceColorInsideWT.Color.R;
+				iWT.Level_G = ceColorInsideWT.Color.G;
+				iWT.Level_B = ceColorInsideWT.Color.B;
+				iWT.DisableSwitch = ceInsideWT_Switch.Checked;
+				iWT.DisableSetting = ceInsideWT_Setting.Checked;
+				iWT.DisableScene = ceInsideWT_Scene.Checked;
+				iWT.DisableOccup = ceInsideWT_Occup.Checked;
+				iWT.DisableAutoOffDelay = ceInsideWT_AutoOff.Checked;
+				// Reserve has no control, so it is copied from the current configuration to keep
+				// the stored value when the struct is replaced.
+				iWT.Reserve = m_Parent.cpCGConfig[m_id].InsideWT.Reserve;
+				m_Parent.cpCGConfig[m_id].InsideWT = iWT;
+				
+				// The same struct is reused for out-of-hours. Every field, Reserve included, is
+				// set again before it is assigned, so nothing carries over from in-hours.
+				iWT.State = Utility.GetComboBoxFunction(cbGroupCmd_OutsideWT);
+				iWT.Level_R = ceColorOutsideWT.Color.R;
+				iWT.Level_G = ceColorOutsideWT.Color.G;
+				iWT.Level_B = ceColorOutsideWT.Color.B;
+				iWT.DisableSwitch = ceOutsideWT_Switch.Checked;
+				iWT.DisableSetting = ceOutsideWT_Setting.Checked;
+				iWT.DisableScene = ceOutsideWT_Scene.Checked;
+				iWT.DisableOccup = ceOutsideWT_Occup.Checked;
+				iWT.DisableAutoOffDelay = ceOutsideWT_AutoOff.Checked;
+				iWT.Reserve = m_Parent.cpCGConfig[m_id].OutsideWT.Reserve;
+				m_Parent.cpCGConfig[m_id].OutsideWT = iWT;
+			}
+		}
+		#endregion
+
+		#region Occup_EditValueChanged
+		private void Occup_EditValueChanged(object sender, System.EventArgs e)
+		{
+			if (!m_Init)
+			{
+				m_Parent.cpCGOccup[m_id].SwitchOn = ceOccupSwitchOn.Checked;
+				m_Parent.cpCGOccup[m_id].SwitchOff = ceOccupSwitchOff.Checked;
+				m_Parent.cpCGOccup[m_id].HoldTime = (int)seHoldTime.Value;
+				m_Parent.cpCGOccup[m_id].IgnoreTime = (int)seIgnoreTime.Value;
+			}
+		}
+		#endregion
+
+		#region DynScene
+		private void DynScene_EditValueChanged(object sender, System.EventArgs e)
+		{
+			if (!m_Init)
+			{
+				m_Parent.cpCGDynScene[m_id].StartSceneNr = (Byte)seStartDynSceneNr.Value;
+				m_Parent.cpCGDynScene[m_id].StopSceneNr = (Byte)seStopDynSceneNr.Value;
+				m_Parent.cpCGDynScene[m_id].StopAfter = seAutoOffDynScene.Value;
+			}
+		}
+
+		/// <summary>
+		/// Adds a scene numbered 1 with state 1 in full white and no delay. At 10 rows nothing is
+		/// added, but the grid is still rebound and committed.
+		/// </summary>
+		private void btnAddScene_Click(object sender, System.EventArgs e)
+		{
+			viewScene.BeginUpdate();
+			if (SceneList.Count < 10)
+			{
+				SceneList.Add(new ColorScene(1, 1, 255, 255, 255, false, false, false, 0));
+			}
+			gridScene.DataSource = SceneList;
+			viewScene.MoveLast();
+			viewScene.EndUpdate();
+			// Writes the table to the device right away, since there is no separate save step.
+			SceneCommit();
+		}
+
+		private void btnDeleteScene_Click(object sender, System.EventArgs e)
+		{
+			viewScene.DeleteSelectedRows();
+			SceneCommit();
+		}
+
+		private void gvScene_CellValueChanged(object sender, CellValueChangedEventArgs e)
+		{
+			SceneCommit();
+		}
+
+		/// <summary>
+		/// Writes all 10 slots on every change. Rows are written in list order from slot 0, so
+		/// deleting a middle row moves the later scenes down one slot. The freed tail slots are
+		/// cleared with SceneNr 0, state 255 and zero levels.
+		/// </summary>
+		private void SceneCommit()
+		{
+			try
+			{
+				if (!m_Init)
+				{
+					for (int i=0; i<10; i++)
+					{
+						if (i < SceneList.Count)
+						{
+							ColorScene cs = (ColorScene)SceneList[i];
+							// The grid edits Color. Its components are copied into Red, Green and
+							// Blue before they are written.
+							cs.Red = cs.Color.R;
+							cs.Green = cs.Color.G;
+							cs.Blue = cs.Color.B;
+							UCPTcolorScene.Scene iScene;
+							iScene.SceneNr = cs.SceneNr;
+							iScene.LearnEnabled = cs.Learn;
+							iScene.ResetEnabled = cs.Reset;
+							iScene.FadeEnabled = cs.Fade;
+							iScene.Delay = cs.Delay;
+							UCPTcolorScene.SceneValue iState;
+							iState.State = cs.State;
+							iState.Level_R = cs.Red;
+							iState.Level_G = cs.Green;
+							iState.Level_B = cs.Blue;
+							iScene.Value = iState;
+							m_Parent.cpCGScene[m_id].SetScene(i, iScene);
+						}
+						else
+						{
+							UCPTcolorScene.Scene iScene;
+							iScene.SceneNr = 0;
+							iScene.LearnEnabled = false;
+							iScene.ResetEnabled = false;
+							iScene.FadeEnabled = false;
+							iScene.Delay = 0;
+							UCPTcolorScene.SceneValue iState;
+							iState.State = 255;
+							iState.Level_R = 0;
+							iState.Level_G = 0;
+							iState.Level_B = 0;
+							iScene.Value = iState;
+							m_Parent.cpCGScene[m_id].SetScene(i, iScene);
+						}
+					}
+				}
+			}
+			catch (Exception e)
+			{
+				XtraMessageBox.Show(PluginCulture.GetString("Msg.UnexpectedError", "Si é verificato un errore inatteso.") + "\n" + e.Message, PluginCulture.GetString("Msg.Error", "Errore"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
+			finally
+			{
+				lSceneCount.Text = string.Format("{0} / {1}", SceneList.Count, 10);
+			}
+		}
+
+		/// <summary>
+		/// Adds a white stage with fade times of 1 on each channel, a wait of 2 and NextCmd 0. At
+		/// 10 rows nothing is added, but the table is still committed.
+		/// </summary>
+		private void btnAddDynScene_Click(object sender, System.EventArgs e)
+		{
+			viewDynScene.BeginUpdate();
+			if (DynSceneList.Count < 10)
+			{
+				DynSceneList.Add(new ColorDynScene(255, 255, 255, 1, 1, 1, 2, 0));
+			}
+			gridDynScene.DataSource = DynSceneList;
+			viewDynScene.MoveLast();
+			viewDynScene.EndUpdate();
+			DynSceneCommit();
+		}
+
+		private void btnDeleteDynScene_Click(object sender, System.EventArgs e)
+		{
+			viewDynScene.DeleteSelectedRows();
+			DynSceneCommit();
+		}
+
+		private void gvDynScene_CellValueChanged(object sender, CellValueChangedEventArgs e)
+		{
+			DynSceneCommit();
+		}
+
+		/// <summary>
+		/// Same scheme as SceneCommit. Stages are packed from slot 0, and the unused tail slots are
+		/// written with zero levels and times and NextCmd 255, which InitControls treats as empty.
+		/// </summary>
+		private void DynSceneCommit()
+		{
+			try
+			{
+				if (!m_Init)
+				{
+					for (int i=0; i<10; i++)
+					{
+						if (i < DynSceneList.Count)
+						{
+							ColorDynScene ds = (ColorDynScene)DynSceneList[i];
+							// The grid edits Color, so its components are copied out before the
+							// stage is built.
+							ds.Red = ds.Color.R;
+							ds.Green = ds.Color.G;
+							ds.Blue = ds.Color.B;
+							UCPTcolorDynScene.StageValue iStage;
+							iStage.Level_R = ds.Red;
+							iStage.Level_G = ds.Green;
+							iStage.Level_B = ds.Blue;
+							iStage.FadeTime_R = ds.FadeTime_R;
+							iStage.FadeTime_G = ds.FadeTime_G;
+							iStage.FadeTime_B = ds.FadeTime_B;
+							iStage.WaitTime = ds.WaitTime;
+							iStage.NextCmd = ds.NextCmd;
+							m_Parent.cpCGDynScene[m_id].SetStage(i, iStage);
+						}
+						else
+						{
+							UCPTcolorDynScene.StageValue iStage;
+							iStage.Level_R = 0;
+							iStage.Level_G = 0;
+							iStage.Level_B = 0;
+							iStage.FadeTime_R = 0;
+							iStage.FadeTime_G = 0;
+							iStage.FadeTime_B = 0;
+							iStage.WaitTime = 0;
+							iStage.NextCmd = 255;
+							m_Parent.cpCGDynScene[m_id].SetStage(i, iStage);
+						}
+					}
+				}
+			}
+			catch (Exception e)
+			{
+				XtraMessageBox.Show(PluginCulture.GetString("Msg.UnexpectedError", "Si é verificato un errore inatteso.") + "\n" + e.Message, PluginCulture.GetString("Msg.Error", "Errore"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
+			finally
+			{
+				lDynSceneCount.Text = string.Format("{0} / {1}", DynSceneList.Count, 10);
+			}
+		}
+		#endregion
+	}
 }
