@@ -803,9 +803,9 @@ namespace EvneVia.DevicePlugIn.Forms {
             this.cbGroupCmd_DefaultState.Properties.Appearance.Options.UseFont = true;
 
 
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
+            this.InitializeDaliGroupsAndCommandsPage();
+            this.InitializeOccupancyAndScenePages();
+            this.InitializeDynScenePageAndForm();
         }
     }
 }

@@ -3,7 +3,7 @@ namespace EvneVia.DevicePlugIn.Forms
 {
     partial class FColorGroup
     {
-        private void InitializeComponentPart4()
+        private void InitializeDynScenePageAndForm()
         {
             DevExpress.Utils.SuperToolTip superToolTip1 = new DevExpress.Utils.SuperToolTip();
             DevExpress.Utils.ToolTipTitleItem toolTipTitleItem1 = new DevExpress.Utils.ToolTipTitleItem();

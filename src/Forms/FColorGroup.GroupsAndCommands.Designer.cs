@@ -2,7 +2,7 @@ namespace EvneVia.DevicePlugIn.Forms
 {
 	public partial class FColorGroup : EvneVia.DevicePlugIn.Forms.FTemplate
 	{
-		private void InitializeComponentPart2()
+		private void InitializeDaliGroupsAndCommandsPage()
 		{   
             this.cbGroupCmd_DefaultState.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});

@@ -2,7 +2,7 @@ namespace EvneVia.DevicePlugIn.Forms
 {
 	public partial class FColorGroup : FTemplate
 	{
-		private void InitializeComponentPart3()
+		private void InitializeOccupancyAndScenePages()
 		{
 			DevExpress.Utils.SuperToolTip superToolTip1 = new DevExpress.Utils.SuperToolTip();
 			DevExpress.Utils.ToolTipTitleItem toolTipTitleItem1 = new DevExpress.Utils.ToolTipTitleItem();
