@@ -138,7 +138,7 @@ namespace EvneVia.DevicePlugIn.Forms
 			SceneList.Clear();
 			// The device always holds 10 scene slots. A slot counts as used only when SceneNr is
 			// above 0, so empty slots are left out of the grid.
-			for (int i=0; i<10; i++)
+			for (int i=0; i<UCPTcolorScene.NUM_SCENE; i++)
 			{
 				UCPTcolorScene.Scene iScene = m_Parent.cpCGScene[m_id].GetScene(i);
 				if (iScene.SceneNr > 0)
@@ -156,7 +156,7 @@ namespace EvneVia.DevicePlugIn.Forms
 				viewScene.EndUpdate();
 			}
 			gridScene.RefreshDataSource();
-			lSceneCount.Text = string.Format("{0} / {1}", SceneList.Count, 10);
+			lSceneCount.Text = string.Format("{0} / {1}", SceneList.Count, UCPTcolorScene.NUM_SCENE);
 			seStartMixSceneNr.Value = (Int32)m_Parent.cpCGConfig[m_id].StartMixColorSceneNr;
 			seStopMixSceneNr.Value = (Int32)m_Parent.cpCGConfig[m_id].StopMixColorSceneNr;
 
@@ -166,7 +166,7 @@ namespace EvneVia.DevicePlugIn.Forms
 			DynSceneList.Clear();
 			// Ten stage slots as well. A stage counts as used only when NextCmd is below 3. Empty
 			// stages are written with NextCmd 255 in DynSceneCommit.
-			for (int i=0; i<10; i++)
+			for (int i=0; i<UCPTcolorDynScene.NUM_STAGE; i++)
 			{
 				UCPTcolorDynScene.StageValue iStage = m_Parent.cpCGDynScene[m_id].GetStage(i);
 				if (iStage.NextCmd < 3)
@@ -181,7 +181,7 @@ namespace EvneVia.DevicePlugIn.Forms
 				viewDynScene.EndUpdate();
 			}
 			gridDynScene.RefreshDataSource();
-			lDynSceneCount.Text = string.Format("{0} / {1}", DynSceneList.Count, 10);
+			lDynSceneCount.Text = string.Format("{0} / {1}", DynSceneList.Count, UCPTcolorDynScene.NUM_STAGE);
 			
 			m_Init = false;
 		}
@@ -322,7 +322,7 @@ namespace EvneVia.DevicePlugIn.Forms
 		private void btnAddScene_Click(object sender, System.EventArgs e)
 		{
 			viewScene.BeginUpdate();
-			if (SceneList.Count < 10)
+			if (SceneList.Count < UCPTcolorScene.NUM_SCENE)
 			{
 				SceneList.Add(new ColorScene(1, 1, 255, 255, 255, false, false, false, 0));
 			}
@@ -355,7 +355,7 @@ namespace EvneVia.DevicePlugIn.Forms
 			{
 				if (!m_Init)
 				{
-					for (int i=0; i<10; i++)
+					for (int i=0; i<UCPTcolorScene.NUM_SCENE; i++)
 					{
 						if (i < SceneList.Count)
 						{
@@ -404,7 +404,7 @@ namespace EvneVia.DevicePlugIn.Forms
 			}
 			finally
 			{
-				lSceneCount.Text = string.Format("{0} / {1}", SceneList.Count, 10);
+				lSceneCount.Text = string.Format("{0} / {1}", SceneList.Count, UCPTcolorScene.NUM_SCENE);
 			}
 		}
 
@@ -415,7 +415,7 @@ namespace EvneVia.DevicePlugIn.Forms
 		private void btnAddDynScene_Click(object sender, System.EventArgs e)
 		{
 			viewDynScene.BeginUpdate();
-			if (DynSceneList.Count < 10)
+			if (DynSceneList.Count < UCPTcolorDynScene.NUM_STAGE)
 			{
 				DynSceneList.Add(new ColorDynScene(255, 255, 255, 1, 1, 1, 2, 0));
 			}
@@ -446,7 +446,7 @@ namespace EvneVia.DevicePlugIn.Forms
 			{
 				if (!m_Init)
 				{
-					for (int i=0; i<10; i++)
+					for (int i=0; i<UCPTcolorDynScene.NUM_STAGE; i++)
 					{
 						if (i < DynSceneList.Count)
 						{
@@ -489,7 +489,7 @@ namespace EvneVia.DevicePlugIn.Forms
 			}
 			finally
 			{
-				lDynSceneCount.Text = string.Format("{0} / {1}", DynSceneList.Count, 10);
+				lDynSceneCount.Text = string.Format("{0} / {1}", DynSceneList.Count, UCPTcolorDynScene.NUM_STAGE);
 			}
 		}
 		#endregion
