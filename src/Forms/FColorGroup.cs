@@ -81,7 +81,7 @@ namespace EvneVia.DevicePlugIn.Forms
 			Utility.InitComboBoxFunction(m_Parent.cpCGConfig[m_id].Group_B, ref cbDaliGroup_B);
 			
 			Utility.InitComboBoxFunction(m_Parent.cpCGConfig[m_id].DefaultState.State, ref cbGroupCmd_DefaultState);
-			ceDefaultColor.Color = Color.FromArgb((int)m_Parent.cpCGConfig[m_id].DefaultState.Level_R, (int)m_Parent.cpCGConfig[m_id].DefaultState.Level_G, (int)m_Parent.cpCGConfig[m_id].DefaultState.Level_B);
+			ceDefaultColor.Color = Color.FromArgb(m_Parent.cpCGConfig[m_id].DefaultState.Level_R, m_Parent.cpCGConfig[m_id].DefaultState.Level_G, m_Parent.cpCGConfig[m_id].DefaultState.Level_B);
 
 			seRunInitDay.Value = m_Parent.cpCGRunHourInit[m_id].Day;
 			seRunInitHour.Value = m_Parent.cpCGRunHourInit[m_id].Hour;
@@ -110,19 +110,19 @@ namespace EvneVia.DevicePlugIn.Forms
 			Utility.InitComboBoxFunction(m_Parent.cpCGConfig[m_id].OverrideRestoreMode, ref cbOverride);
 			
 			Utility.InitComboBoxFunction(m_Parent.cpCGConfig[m_id].InsideWT.State, ref cbGroupCmd_InsideWT);
-			ceColorInsideWT.Color = Color.FromArgb((int)m_Parent.cpCGConfig[m_id].InsideWT.Level_R, (int)m_Parent.cpCGConfig[m_id].InsideWT.Level_G, (int)m_Parent.cpCGConfig[m_id].InsideWT.Level_B);
+			ceColorInsideWT.Color = Color.FromArgb(m_Parent.cpCGConfig[m_id].InsideWT.Level_R, m_Parent.cpCGConfig[m_id].InsideWT.Level_G, m_Parent.cpCGConfig[m_id].InsideWT.Level_B);
 			Utility.InitComboBoxFunction(m_Parent.cpCGConfig[m_id].OutsideWT.State, ref cbGroupCmd_OutsideWT);
-			ceColorOutsideWT.Color = Color.FromArgb((int)m_Parent.cpCGConfig[m_id].OutsideWT.Level_R, (int)m_Parent.cpCGConfig[m_id].OutsideWT.Level_G, (int)m_Parent.cpCGConfig[m_id].OutsideWT.Level_B);
+			ceColorOutsideWT.Color = Color.FromArgb(m_Parent.cpCGConfig[m_id].OutsideWT.Level_R, m_Parent.cpCGConfig[m_id].OutsideWT.Level_G, m_Parent.cpCGConfig[m_id].OutsideWT.Level_B);
 			
-			seAutoOffDelay.Value = (Int32)m_Parent.cpCGConfig[m_id].AutoOffDelay;
+			seAutoOffDelay.Value = m_Parent.cpCGConfig[m_id].AutoOffDelay;
 			ceRestartAutoOffDelay.Checked = m_Parent.cpCGConfig[m_id].AutoOffRestart;
 			ceInsideWT_AutoOff.Checked = m_Parent.cpCGConfig[m_id].InsideWT.DisableAutoOffDelay;
 			ceOutsideWT_AutoOff.Checked = m_Parent.cpCGConfig[m_id].OutsideWT.DisableAutoOffDelay;
 
 			ceOccupSwitchOn.Checked = m_Parent.cpCGOccup[m_id].SwitchOn;
 			ceOccupSwitchOff.Checked = m_Parent.cpCGOccup[m_id].SwitchOff;
-			seHoldTime.Value = (Int32)m_Parent.cpCGOccup[m_id].HoldTime;
-			seIgnoreTime.Value = (Int32)m_Parent.cpCGOccup[m_id].IgnoreTime;
+			seHoldTime.Value = m_Parent.cpCGOccup[m_id].HoldTime;
+			seIgnoreTime.Value = m_Parent.cpCGOccup[m_id].IgnoreTime;
 			ceInsideWT_Occup.Checked = m_Parent.cpCGConfig[m_id].InsideWT.DisableOccup;
 			ceOutsideWT_Occup.Checked = m_Parent.cpCGConfig[m_id].OutsideWT.DisableOccup;
 
@@ -157,11 +157,11 @@ namespace EvneVia.DevicePlugIn.Forms
 			}
 			gridScene.RefreshDataSource();
 			lSceneCount.Text = string.Format("{0} / {1}", SceneList.Count, UCPTcolorScene.NUM_SCENE);
-			seStartMixSceneNr.Value = (Int32)m_Parent.cpCGConfig[m_id].StartMixColorSceneNr;
-			seStopMixSceneNr.Value = (Int32)m_Parent.cpCGConfig[m_id].StopMixColorSceneNr;
+			seStartMixSceneNr.Value = m_Parent.cpCGConfig[m_id].StartMixColorSceneNr;
+			seStopMixSceneNr.Value = m_Parent.cpCGConfig[m_id].StopMixColorSceneNr;
 
-			seStartDynSceneNr.Value = (Int32)m_Parent.cpCGDynScene[m_id].StartSceneNr;
-			seStopDynSceneNr.Value = (Int32)m_Parent.cpCGDynScene[m_id].StopSceneNr;
+			seStartDynSceneNr.Value = m_Parent.cpCGDynScene[m_id].StartSceneNr;
+			seStopDynSceneNr.Value = m_Parent.cpCGDynScene[m_id].StopSceneNr;
 			seAutoOffDynScene.Value = m_Parent.cpCGDynScene[m_id].StopAfter;
 			DynSceneList.Clear();
 			// Ten stage slots as well. A stage counts as used only when NextCmd is below 3. Empty
