@@ -177,9 +177,9 @@ namespace EvneVia.DevicePlugIn
             // Byte layout: group numbers at 0 to 2, default state at 3 to 6, then times and modes.
             // All offsets are shifted compared with the white variant, so the two layouts must not
             // be mixed.
-            m_Group_R = (byte)ba[0];
-            m_Group_G = (byte)ba[1];
-            m_Group_B = (byte)ba[2];
+            m_Group_R = ba[0];
+            m_Group_G = ba[1];
+            m_Group_B = ba[2];
 
             m_DefState.State = ba[3];
             m_DefState.Level_R = ba[4];
@@ -190,7 +190,7 @@ namespace EvneVia.DevicePlugIn
             // read as 10.0.
             m_DimTime = (Convert.ToDecimal(256 * ba[7] + ba[8])) / 10M;
 
-            m_FadeMode = (byte)ba[9];
+            m_FadeMode = ba[9];
             m_FadeTime = (Convert.ToDecimal(256 * ba[10] + ba[11])) / 10M;
 
             // AutoOffDelay is big-endian 16-bit without scaling, so its range is 0 to 65535.
@@ -200,9 +200,9 @@ namespace EvneVia.DevicePlugIn
 
             m_OnOffImpuls = (Convert.ToDecimal(256 * ba[15] + ba[16])) / 10M;
 
-            m_OverrideRestoreMode = (byte)ba[17];
-            m_StartMixColorSceneNr = (byte)ba[18];
-            m_StopMixColorSceneNr = (byte)ba[19];
+            m_OverrideRestoreMode = ba[17];
+            m_StartMixColorSceneNr = ba[18];
+            m_StopMixColorSceneNr = ba[19];
             
             
             m_InsideWT.State = ba[20];
@@ -246,9 +246,9 @@ namespace EvneVia.DevicePlugIn
                 // m_cp_lenght is expected to be at least 40, because offsets up to 39 are written.
                 byte[] ba = new byte[m_cp_lenght];
 
-                ba[0] = (byte)m_Group_R;
-                ba[1] = (byte)m_Group_G;
-                ba[2] = (byte)m_Group_B;
+                ba[0] = m_Group_R;
+                ba[1] = m_Group_G;
+                ba[2] = m_Group_B;
 
                 ba[3] = m_DefState.State;
                 ba[4] = m_DefState.Level_R;
