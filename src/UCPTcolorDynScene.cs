@@ -77,13 +77,13 @@ namespace EvneVia.DevicePlugIn
         /// </summary>
         public override void Load(Byte[] ba)
         {
-            Array tmp = (Array)m_dp.RawValue;
+            Array raw = (Array)m_dp.RawValue;
 
             if (ba == null)
             {
-                ba = new Byte[tmp.Length];
+                ba = new Byte[raw.Length];
 
-                tmp.CopyTo(ba, 0);
+                raw.CopyTo(ba, 0);
 
                 m_save = false;
             }
