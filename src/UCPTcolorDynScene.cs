@@ -105,10 +105,10 @@ namespace EvneVia.DevicePlugIn
                 m_Stage[ii].Level_G = ba[5+(ii*12)];
                 m_Stage[ii].Level_B = ba[6+(ii*12)];
                 // Big-endian 16-bit time in tenths: bytes 0x01, 0x00 give 256 / 10 = 25.6.
-                m_Stage[ii].FadeTime_R = (Convert.ToDecimal(256 * ba[7+(ii*12)] + ba[8 + (ii * 12)])) / NUM_STAGE;
-                m_Stage[ii].FadeTime_G = (Convert.ToDecimal(256 * ba[9 + (ii * 12)] + ba[10 + (ii * 12)])) / NUM_STAGE;
-                m_Stage[ii].FadeTime_B = (Convert.ToDecimal(256 * ba[11 + (ii * 12)] + ba[12 + (ii * 12)])) / NUM_STAGE;
-                m_Stage[ii].WaitTime = (Convert.ToDecimal(256*ba[13 + (ii * 12)] + ba[14 + (ii * 12)])) / NUM_STAGE;
+                m_Stage[ii].FadeTime_R = (Convert.ToDecimal(256 * ba[7+(ii*12)] + ba[8 + (ii * 12)])) / 10;
+                m_Stage[ii].FadeTime_G = (Convert.ToDecimal(256 * ba[9 + (ii * 12)] + ba[10 + (ii * 12)])) / 10;
+                m_Stage[ii].FadeTime_B = (Convert.ToDecimal(256 * ba[11 + (ii * 12)] + ba[12 + (ii * 12)])) / 10;
+                m_Stage[ii].WaitTime = (Convert.ToDecimal(256*ba[13 + (ii * 12)] + ba[14 + (ii * 12)])) / 10;
                 m_Stage[ii].NextCmd = ba[15 + (ii * 12)];
             }
             m_initialized = true;
@@ -136,14 +136,14 @@ namespace EvneVia.DevicePlugIn
                     ba[5 + (ii * 12)] = m_Stage[ii].Level_G;
                     ba[6 + (ii * 12)] = m_Stage[ii].Level_B;
                     // Scales back to tenths before splitting: 25.6 gives 256, written as 1 and 0.
-                    ba[7 + (ii * 12)] = (Byte) (m_Stage[ii].FadeTime_R * NUM_STAGE / 256);
-                    ba[8 + (ii * 12)] = (Byte) (m_Stage[ii].FadeTime_R * NUM_STAGE % 256);
-                    ba[9 + (ii * 12)] = (Byte) (m_Stage[ii].FadeTime_G * NUM_STAGE / 256);
-                    ba[10 + (ii * 12)] = (Byte) (m_Stage[ii].FadeTime_G * NUM_STAGE % 256);
-                    ba[11 + (ii * 12)] = (Byte) (m_Stage[ii].FadeTime_B * NUM_STAGE / 256);
-                    ba[12 + (ii * 12)] = (Byte) (m_Stage[ii].FadeTime_B * NUM_STAGE % 256);
-                    ba[13 + (ii * 12)] = (Byte) (m_Stage[ii].WaitTime * NUM_STAGE / 256);
-                    ba[14 + (ii * 12)] = (Byte) (m_Stage[ii].WaitTime * NUM_STAGE % 256);
+                    ba[7 + (ii * 12)] = (Byte) (m_Stage[ii].FadeTime_R * 10 / 256);
+                    ba[8 + (ii * 12)] = (Byte) (m_Stage[ii].FadeTime_R * 10 % 256);
+                    ba[9 + (ii * 12)] = (Byte) (m_Stage[ii].FadeTime_G * 10 / 256);
+                    ba[10 + (ii * 12)] = (Byte) (m_Stage[ii].FadeTime_G * 10 % 256);
+                    ba[11 + (ii * 12)] = (Byte) (m_Stage[ii].FadeTime_B * 10 / 256);
+                    ba[12 + (ii * 12)] = (Byte) (m_Stage[ii].FadeTime_B * 10 % 256);
+                    ba[13 + (ii * 12)] = (Byte) (m_Stage[ii].WaitTime * 10 / 256);
+                    ba[14 + (ii * 12)] = (Byte) (m_Stage[ii].WaitTime * 10 % 256);
                     ba[15 + (ii * 12)] = m_Stage[ii].NextCmd;
 
                 }

@@ -109,8 +109,8 @@ namespace EvneVia.DevicePlugIn
         m_Scene[ii].Value.Level_R = ba[(ii * 7) + 3];
         m_Scene[ii].Value.Level_G = ba[(ii * 7) + 4];
         m_Scene[ii].Value.Level_B = ba[(ii * 7) + 5];
-        // Divides by NUM_SCENE, which is 10: raw 15 loads as 1.5.
-        m_Scene[ii].Delay = (decimal)ba[(ii * 7) + 6] / NUM_SCENE;
+        // The delay is stored in tenths: raw 15 loads as 1.5.
+        m_Scene[ii].Delay = (decimal)ba[(ii * 7) + 6] / 10;
       }
       m_initialized = true;
     }
@@ -145,7 +145,7 @@ namespace EvneVia.DevicePlugIn
           ba[(ii * 7) + 5] = m_Scene[ii].Value.Level_B;
           // The byte cast keeps only the integer part of ten times the delay, so 1.55 is written
           // as 15.
-          ba[(ii * 7) + 6] = (Byte)(m_Scene[ii].Delay * NUM_SCENE);
+          ba[(ii * 7) + 6] = (Byte)(m_Scene[ii].Delay * 10);
         }
         return WriteCP(ba);
       }
