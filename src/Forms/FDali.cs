@@ -317,7 +317,7 @@ namespace EvneVia.DevicePlugIn.Forms
                     m_FormAction.Show();
                     m_FormAction.Update();
                     // The parent is disabled so no second bus action can start until the progress
-                    // window reports an end through NotifyActionAborted.
+                    // window reports an end through NotifyActionEnded.
                     m_Parent.Enabled = false;
                     TimeoutTimer.Interval = 5000;
                     TimeoutTimer.Start();
@@ -331,7 +331,7 @@ namespace EvneVia.DevicePlugIn.Forms
         /// Called when a progress window closes, whether the action finished, timed out or was
         /// cancelled. It returns the form to idle and restarts status polling.
         /// </summary>
-        public void NotifyActionAborted(FDaliAction.DaliAction action)
+        public void NotifyActionEnded(FDaliAction.DaliAction action)
         {
             if (action == FDaliAction.DaliAction.Wink)
             {

@@ -6,7 +6,7 @@ namespace EvneVia.DevicePlugIn.Forms
     /// <summary>
     /// Modeless window shown by FDali while a DALI bus action runs. FDali closes it when the
     /// action ends; the user can stop the action with its button or by closing the window.
-    /// However it closes, FDali is told through NotifyActionAborted.
+    /// However it closes, FDali is told through NotifyActionEnded.
     /// </summary>
     public partial class FDaliAction : DevExpress.XtraEditors.XtraForm
     {
@@ -95,7 +95,7 @@ namespace EvneVia.DevicePlugIn.Forms
         {
             // Whatever closed the window (end of the action, the button, the window's close box),
             // FDali returns to idle.
-            m_Owner.NotifyActionAborted(m_Action);
+            m_Owner.NotifyActionEnded(m_Action);
         }
     }
 }
