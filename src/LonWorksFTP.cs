@@ -41,11 +41,11 @@ namespace EvneVia.DevicePlugIn
                 if (m_ftp.ReadBufferLength == 0) return 0;
 				
 				m_ftp.StartPosition = 0;
-				Array acted = (Array)m_ftp.ReadFile();
-				byte[] readout = new byte[acted.Length];
+				Array received = (Array)m_ftp.ReadFile();
+				byte[] readout = new byte[received.Length];
 				// The array from ReadFile is 1-based, so element i+1 goes to byte i.
-				for (int i = 0; i < acted.Length; i++)
-					readout[i] = (byte)acted.GetValue(i + 1); // 1-based
+				for (int i = 0; i < received.Length; i++)
+					readout[i] = (byte)received.GetValue(i + 1); // 1-based
 
                 // File.Create replaces any existing dst_file, and the returned size is the written
                 // length.
@@ -74,10 +74,10 @@ namespace EvneVia.DevicePlugIn
                 if (m_ftp.ReadBufferLength == 0) return null;
 
                 m_ftp.StartPosition = 0;
-                Array acted = (Array)m_ftp.ReadFile();
-                byte[] readout = new byte[acted.Length];
-                for (int i = 0; i < acted.Length; i++)
-                    readout[i] = (byte)acted.GetValue(i + 1); // 1-based
+                Array received = (Array)m_ftp.ReadFile();
+                byte[] readout = new byte[received.Length];
+                for (int i = 0; i < received.Length; i++)
+                    readout[i] = (byte)received.GetValue(i + 1); // 1-based
                 return readout;
             }
             catch (Exception e)
@@ -99,10 +99,10 @@ namespace EvneVia.DevicePlugIn
                     m_ftp.ReadBufferLength = size;
                 
                 m_ftp.StartPosition = start_pos;
-                Array acted = (Array)m_ftp.ReadFile();
-                byte[] readout = new byte[acted.Length];
-                for (int i = 0; i < acted.Length; i++)
-                    readout[i] = (byte)acted.GetValue(i + 1); // 1-based
+                Array received = (Array)m_ftp.ReadFile();
+                byte[] readout = new byte[received.Length];
+                for (int i = 0; i < received.Length; i++)
+                    readout[i] = (byte)received.GetValue(i + 1); // 1-based
                 MemoryStream ms = new MemoryStream(readout);
                 return ms;
             }
