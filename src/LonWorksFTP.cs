@@ -103,8 +103,7 @@ namespace EvneVia.DevicePlugIn
                 byte[] readout = new byte[received.Length];
                 for (int i = 0; i < received.Length; i++)
                     readout[i] = (byte)received.GetValue(i + 1); // 1-based
-                MemoryStream ms = new MemoryStream(readout);
-                return ms;
+                return new MemoryStream(readout);
             }
             catch (Exception e)
             {
