@@ -111,11 +111,11 @@ namespace EvneVia.DevicePlugIn
                 ba[7] = m_DeviceType;
                 // Names longer than 16 bytes are cut to the first 16; shorter ones are padded with
                 // zeros. Non-ASCII characters encode as '?'.
-                byte[] tmps = Encoding.ASCII.GetBytes(m_Name);
+                byte[] nameBytes = Encoding.ASCII.GetBytes(m_Name);
                 for(int i = 0; i < 16; i++)
                 {
-                    if (i < tmps.Length)
-                        ba[8 + i] = tmps[i];
+                    if (i < nameBytes.Length)
+                        ba[8 + i] = nameBytes[i];
                     else
                         ba[8 + i] = (byte)0x00;
                 }
