@@ -117,7 +117,7 @@ namespace EvneVia.DevicePlugIn
                     if (i < nameBytes.Length)
                         ba[8 + i] = nameBytes[i];
                     else
-                        ba[8 + i] = (byte)0x00;
+                        ba[8 + i] = 0x00;
                 }
                 for (int i = 0; i < NUM_RFU; i++)
                 {

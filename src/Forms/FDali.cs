@@ -1636,7 +1636,7 @@ namespace EvneVia.DevicePlugIn.Forms
 
                         // The level reply, and the reply to a level query, carry the lamp's level in
                         // byte 5. The reply is applied to the slider whatever action is running.
-                        tbLevel.Value = (int)buff[5];
+                        tbLevel.Value = buff[5];
                         break;
 
                     case (short)DaliCommands.ProgramBallast:
