@@ -1539,7 +1539,7 @@ namespace EvneVia.DevicePlugIn.Forms
         /// </summary>
         private void OnMsgMonitorPointUpdateEvent(object msgMonitorPoint, short UpdateType, object InputDP, object OutputDP, object Src)
         {
-            byte resp = 255;
+            byte resp = (byte)DaliStatus.Undefined;
 
             if (InvokeRequired)
             {
@@ -1702,11 +1702,11 @@ namespace EvneVia.DevicePlugIn.Forms
                             if (((DaliConfig)DaliList[i]).ShortAddr == buff[3])
                             {
                                 if (buff[4] == 0)
-                                    resp = (buff[5] & 0x03) > 0 ? (byte)2 : (byte)0;
+                                    resp = (buff[5] & 0x03) > 0 ? (byte)DaliStatus.LampError : (byte)DaliStatus.Ok;
                                 else if (buff[4] == 1)
-                                    resp = 1;
+                                    resp = (byte)DaliStatus.CommError;
                                 else
-                                    resp = 255;
+                                    resp = (byte)DaliStatus.Undefined;
                                         
                                 // The row is only touched when the status changes, so the grid
                                 // does not redraw twice a second for nothing.
@@ -2040,7 +2040,7 @@ namespace EvneVia.DevicePlugIn.Forms
 
             foreach (DaliConfig data in DaliList)
             {
-                data.Status = 255;
+                data.Status = (byte)DaliStatus.Undefined;
                 // Each address sets one bit in mask bytes 2–9. For example, address 10 gives
                 // offset 1 and bit 2, so ba[3] |= 4. Addresses must stay below 64 or the offset
                 // would reach the checksum byte.
