@@ -1539,7 +1539,7 @@ namespace EvneVia.DevicePlugIn.Forms
         /// </summary>
         private void OnMsgMonitorPointUpdateEvent(object msgMonitorPoint, short UpdateType, object InputDP, object OutputDP, object Src)
         {
-            byte resp = (byte)DaliStatus.Undefined;
+            byte deviceStatus = (byte)DaliStatus.Undefined;
 
             if (InvokeRequired)
             {
@@ -1702,18 +1702,18 @@ namespace EvneVia.DevicePlugIn.Forms
                             if (((DaliConfig)DaliList[i]).ShortAddr == buff[3])
                             {
                                 if (buff[4] == 0)
-                                    resp = (buff[5] & 0x03) > 0 ? (byte)DaliStatus.LampError : (byte)DaliStatus.Ok;
+                                    deviceStatus = (buff[5] & 0x03) > 0 ? (byte)DaliStatus.LampError : (byte)DaliStatus.Ok;
                                 else if (buff[4] == 1)
-                                    resp = (byte)DaliStatus.CommError;
+                                    deviceStatus = (byte)DaliStatus.CommError;
                                 else
-                                    resp = (byte)DaliStatus.Undefined;
+                                    deviceStatus = (byte)DaliStatus.Undefined;
                                         
                                 // The row is only touched when the status changes, so the grid
                                 // does not redraw twice a second for nothing.
-                                if (resp != ((DaliConfig)DaliList[i]).Status)
+                                if (deviceStatus != ((DaliConfig)DaliList[i]).Status)
                                 {
                                     gvDali.BeginUpdate();
-                                    ((DaliConfig)DaliList[i]).Status = resp;
+                                    ((DaliConfig)DaliList[i]).Status = deviceStatus;
                                     gvDali.EndUpdate();
                                 }
                                 break;
