@@ -1577,22 +1577,22 @@ namespace EvneVia.DevicePlugIn.Forms
                             else if (buff[3] > (short)DaliStatus.CommError && m_FormAction != null)
                             {
                                 m_FormAction.Close();
-                                string sbuff = "Unexpected error.";
+                                string errorText = "Unexpected error.";
 
                                 // Known scan failure codes from the gateway. Any other value above
                                 // 1 keeps the generic text.
                                 if (buff[3] == 254) 
-                                    sbuff = "Ballast programming failure.";
+                                    errorText = "Ballast programming failure.";
                                 if (buff[3] == 253) 
-                                    sbuff = "Loop aborted.";
+                                    errorText = "Loop aborted.";
                                 if (buff[3] == 252) 
-                                    sbuff = "Communication error.";
+                                    errorText = "Communication error.";
                                 if (buff[3] == 251) 
-                                    sbuff = "Short address not available.";
+                                    errorText = "Short address not available.";
 
                                 XtraMessageBox.Show(
                                     PluginCulture.GetString("Msg.DaliScanError", "Si é verificato un errore durante la scansione del bus Dali.\n")+
-                                    String.Format("[Error = {0}]", sbuff),
+                                    String.Format("[Error = {0}]", errorText),
                                     PluginCulture.GetString("Msg.Error", "Errore"),
                                     System.Windows.Forms.MessageBoxButtons.OK,
                                     System.Windows.Forms.MessageBoxIcon.Hand
