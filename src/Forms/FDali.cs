@@ -253,7 +253,7 @@ namespace EvneVia.DevicePlugIn.Forms
             // The group column tooltips take the names of the device's 16 "Light Group[n]"
             // objects. A missing object leaves the tooltip as it was. This relies on the first 16
             // columns of gvGroups being the group columns in order.
-            for (int i = 0; i < 16; i++)
+            for (int i = 0; i < MainForm.NUM_LIGHT_OBJ; i++)
             {
                 try
                 {
