@@ -21,22 +21,22 @@ namespace EvneVia.DevicePlugIn.Forms
 		/// <summary>
 		/// Richiama il costruttore della finestra e carica la cbFreeSA con gli indirizzi liberi Dali.
 		/// </summary>
-		/// <param name="al">Arraylist contenete i Dispositivi Dali.</param>
-		public FDaliChangeSA(ArrayList al)
+		/// <param name="devices">Arraylist contenete i Dispositivi Dali.</param>
+		public FDaliChangeSA(ArrayList devices)
 		{
 			InitializeComponent();
             this.Text = PluginCulture.GetString("FDaliChangeSA.FDaliChangeSA", this.Text);
 			// Translation runs after InitializeComponent so that the controls already exist.
 			PluginCulture.Translate(this);
 
-			// Offers every address from 0 to NUM_DALI_DEVICES - 1 that no entry in al uses. Each
+			// Offers every address from 0 to NUM_DALI_DEVICES - 1 that no entry in devices uses. Each
 			// entry must be a DaliConfig, or the cast throws.
 			for(int i=0; i<FDali.NUM_DALI_DEVICES; i++)
 			{
 				bool busy=false;
-				for(int j=0; j<al.Count; j++)
+				for(int j=0; j<devices.Count; j++)
 				{
-					if(i==((DaliConfig)al[j]).ShortAddr)
+					if(i==((DaliConfig)devices[j]).ShortAddr)
 					{
 						busy=true;
 						break;
