@@ -253,7 +253,7 @@ namespace EvneVia.DevicePlugIn.Forms
             // The group column tooltips take the names of the device's 16 "Light Group[n]"
             // objects. A missing object leaves the tooltip as it was. This relies on the first 16
             // columns of gvGroups being the group columns in order.
-            for (int i = 0; i < 16; i++)
+            for (int i = 0; i < MainForm.NUM_LIGHT_OBJ; i++)
             {
                 try
                 {
@@ -317,7 +317,7 @@ namespace EvneVia.DevicePlugIn.Forms
                     m_FormAction.Show();
                     m_FormAction.Update();
                     // The parent is disabled so no second bus action can start until the progress
-                    // window reports an end through NotifyActionAborted.
+                    // window reports an end through NotifyActionEnded.
                     m_Parent.Enabled = false;
                     TimeoutTimer.Interval = 5000;
                     TimeoutTimer.Start();
@@ -331,7 +331,7 @@ namespace EvneVia.DevicePlugIn.Forms
         /// Called when a progress window closes, whether the action finished, timed out or was
         /// cancelled. It returns the form to idle and restarts status polling.
         /// </summary>
-        public void NotifyActionAborted(FDaliAction.DaliAction action)
+        public void NotifyActionEnded(FDaliAction.DaliAction action)
         {
             if (action == FDaliAction.DaliAction.Wink)
             {
@@ -1539,7 +1539,7 @@ namespace EvneVia.DevicePlugIn.Forms
         /// </summary>
         private void OnMsgMonitorPointUpdateEvent(object msgMonitorPoint, short UpdateType, object InputDP, object OutputDP, object Src)
         {
-            byte resp = 255;
+            byte deviceStatus = (byte)DaliStatus.Undefined;
 
             if (InvokeRequired)
             {
@@ -1577,22 +1577,22 @@ namespace EvneVia.DevicePlugIn.Forms
                             else if (buff[3] > (short)DaliStatus.CommError && m_FormAction != null)
                             {
                                 m_FormAction.Close();
-                                string sbuff = "Unexpected error.";
+                                string errorText = "Unexpected error.";
 
                                 // Known scan failure codes from the gateway. Any other value above
                                 // 1 keeps the generic text.
                                 if (buff[3] == 254) 
-                                    sbuff = "Ballast programming failure.";
+                                    errorText = "Ballast programming failure.";
                                 if (buff[3] == 253) 
-                                    sbuff = "Loop aborted.";
+                                    errorText = "Loop aborted.";
                                 if (buff[3] == 252) 
-                                    sbuff = "Communication error.";
+                                    errorText = "Communication error.";
                                 if (buff[3] == 251) 
-                                    sbuff = "Short address not available.";
+                                    errorText = "Short address not available.";
 
                                 XtraMessageBox.Show(
                                     PluginCulture.GetString("Msg.DaliScanError", "Si é verificato un errore durante la scansione del bus Dali.\n")+
-                                    String.Format("[Error = {0}]", sbuff),
+                                    String.Format("[Error = {0}]", errorText),
                                     PluginCulture.GetString("Msg.Error", "Errore"),
                                     System.Windows.Forms.MessageBoxButtons.OK,
                                     System.Windows.Forms.MessageBoxIcon.Hand
@@ -1636,7 +1636,7 @@ namespace EvneVia.DevicePlugIn.Forms
 
                         // The level reply, and the reply to a level query, carry the lamp's level in
                         // byte 5. The reply is applied to the slider whatever action is running.
-                        tbLevel.Value = (int)buff[5];
+                        tbLevel.Value = buff[5];
                         break;
 
                     case (short)DaliCommands.ProgramBallast:
@@ -1702,18 +1702,18 @@ namespace EvneVia.DevicePlugIn.Forms
                             if (((DaliConfig)DaliList[i]).ShortAddr == buff[3])
                             {
                                 if (buff[4] == 0)
-                                    resp = (buff[5] & 0x03) > 0 ? (byte)2 : (byte)0;
+                                    deviceStatus = (buff[5] & 0x03) > 0 ? (byte)DaliStatus.LampError : (byte)DaliStatus.Ok;
                                 else if (buff[4] == 1)
-                                    resp = 1;
+                                    deviceStatus = (byte)DaliStatus.CommError;
                                 else
-                                    resp = 255;
+                                    deviceStatus = (byte)DaliStatus.Undefined;
                                         
                                 // The row is only touched when the status changes, so the grid
                                 // does not redraw twice a second for nothing.
-                                if (resp != ((DaliConfig)DaliList[i]).Status)
+                                if (deviceStatus != ((DaliConfig)DaliList[i]).Status)
                                 {
                                     gvDali.BeginUpdate();
-                                    ((DaliConfig)DaliList[i]).Status = resp;
+                                    ((DaliConfig)DaliList[i]).Status = deviceStatus;
                                     gvDali.EndUpdate();
                                 }
                                 break;
@@ -2040,7 +2040,7 @@ namespace EvneVia.DevicePlugIn.Forms
 
             foreach (DaliConfig data in DaliList)
             {
-                data.Status = 255;
+                data.Status = (byte)DaliStatus.Undefined;
                 // Each address sets one bit in mask bytes 2–9. For example, address 10 gives
                 // offset 1 and bit 2, so ba[3] |= 4. Addresses must stay below 64 or the offset
                 // would reach the checksum byte.
