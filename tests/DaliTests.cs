@@ -9,7 +9,7 @@ using Xunit;
 
 namespace EvneVia.DevicePlugIn.Tests
 {
-    /// <summary>The DALI pages (J7 devices, J8 groups) against the stand-in's simulated bus.</summary>
+    /// <summary>The DALI pages (devices, groups) against the stand-in's simulated bus.</summary>
     public class DaliTests
     {
         static FDali Dali(Hosted h) => Hosted.Field<FDali>(h.Form, "m_FDali");

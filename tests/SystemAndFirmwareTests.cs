@@ -10,7 +10,7 @@ using Xunit;
 
 namespace EvneVia.DevicePlugIn.Tests
 {
-    /// <summary>System configuration (J6), Info (J19), user manual (J20), firmware upgrade (J21), LonWorksFTP.</summary>
+    /// <summary>System configuration, Info, user manual, firmware upgrade, LonWorksFTP.</summary>
     public class SystemAndFirmwareTests
     {
         static byte[] DeviceFile(Lns lns, string name)
